@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+
+namespace VelleRix
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // These two calls must come before any form is created, because
+            // SetCompatibleTextRenderingDefault throws once a window exists.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            frmPass_V2 frmPassLogin = new frmPass_V2();
+
+            // The workspace opens only when the login dialog returns OK; any other result ends the
+            // program.
+            if (frmPassLogin.ShowDialog() == DialogResult.OK)
+                Application.Run(new MdiMain());
+        }
+    }
+}
