@@ -17,10 +17,6 @@ namespace VelleRix
         int mouseY;
         bool mouseDown;
 
-        private void Pan00_L_Paint(object sender, PaintEventArgs e)
-        {
-        }
-
         private void Pan00_L_MouseDown(object sender, MouseEventArgs e)
         {
             // Only the left button starts a drag; MouseUp clears the same flag.

@@ -5,7 +5,6 @@ using Krypton.Toolkit;
 using System;
 using System.Configuration;
 using System.Windows.Forms;
-using static VelleRix.CS_Data.Cls02_DBCon;
 using static VelleRix.cls_Static;
 using Excel = Microsoft.Office.Interop.Excel;
 

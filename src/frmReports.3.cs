@@ -8,7 +8,6 @@ using Microsoft.Reporting.WinForms;
 using EXCEL = Microsoft.Office.Interop.Excel;
 using CS_Controls;
 using VelleRix.Presenters;
-using VelleRix.Viwes;
 using VelleRix.Models;
 
 namespace VelleRix {

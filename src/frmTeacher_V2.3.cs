@@ -291,7 +291,7 @@ namespace VelleRix
 
                     string      sADBDAT;
                     string      sADBPLA;
-                    string      ssADMARSs;
+                    string      ssADMARSs_V;
                     string      sADNCHI;
                     string      sADIDNB;
                     string      sADIDAD;
@@ -391,8 +391,8 @@ namespace VelleRix
                         xRange.Cells[1, 1] = sADBPLA;
 
                         xRange        = (Excel.Range)xSheet.Cells[yRow,13];
-                        ssADMARSs     = xTable.Rows[ix]["sADMARSs"].ToString().Trim();
-                        xRange.Cells[1, 1] = ssADMARSs;
+                        ssADMARSs_V   = xTable.Rows[ix]["sADMARSs"].ToString().Trim();
+                        xRange.Cells[1, 1] = ssADMARSs_V;
 
                         xRange        = (Excel.Range)xSheet.Cells[yRow,14];
                         sADNCHI       = xTable.Rows[ix]["ADNCHI"].ToString().Trim();
