@@ -172,7 +172,7 @@ namespace VelleRix
             }
             butSave.Text = "تعديل";
             butSave.Tag = "U";
-            butDel.Visible = true;
+            butDel.Enabled = true;
             // Example: with 5 rows, row 4 hides Next and row 0 hides Prev.
             butNext01.Visible = IsNext01(piRow);
             butPrev01.Visible = IsPrev01(piRow);
@@ -279,9 +279,9 @@ namespace VelleRix
                 {
                     // Returns true only when no user with this name exists.
                     cls_Model_b_BBs cModel_b_BBs = CSBBPTPresenter.bBBs_Models(dbComd, cls_Static.StrGet_sStrSQL(txtBBUSER01.Text));
-                    if (cModel_b_BBs.b_BBs)
+                    if (!cModel_b_BBs.b_BBs)
                         MessageBox.Show("User Name Already Exist");
-                    return !cModel_b_BBs.b_BBs;
+                    return cModel_b_BBs.b_BBs;
                 }
             }
         }
@@ -309,12 +309,12 @@ namespace VelleRix
             OleDbCommand dbComd = dbConn.CreateCommand();
             // The record key goes in with the name, so this check concerns the record being
             // edited.
-            cls_Model_b_BBs cModel_b_BBs = CSBBPTPresenter.bBBs_BBNUMB_Models(dbComd, psBBNUMB, cls_Static.StrGet_sStrSQL(txtBBUSER01.Text));
-            if (cModel_b_BBs.b_BBs_BBNUMB)
+            cls_Model_b_BBs cModel_b_BBs = CSBBPTPresenter.bBBs_BBNUMB_Models(dbComd, cls_Static.StrGet_sStrSQL(txtBBUSER01.Text), psBBNUMB);
+            if (!cModel_b_BBs.b_BBs_BBNUMB)
                 MessageBox.Show("User Name Already Exist");
             dbComd.Dispose();
             dbConn.Dispose();
-            return !cModel_b_BBs.b_BBs_BBNUMB;
+            return cModel_b_BBs.b_BBs_BBNUMB;
         }
         //
         //

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace VelleRix.Tests
+{
+    /// <summary>Drives the program's windows as a user does: finds controls and answers message boxes.</summary>
+    static class Ui
+    {
+        /// <summary>
+        /// Runs the action; each message box it shows is answered with the given result. Gives the
+        /// texts of the boxes in the order they came.
+        /// </summary>
+        public static List<string> Answer(Action action, DialogResult answer = DialogResult.OK)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 30 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible || f.DialogResult != DialogResult.None)
+                        continue;
+                    texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    f.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(Control root, string buttonName)
+        {
+            Find<Button>(root, buttonName).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static ToolStripMenuItem MenuItem(Form form, string name)
+        {
+            return Items(form.MainMenuStrip.Items).Single(i => i.Name == name);
+        }
+
+        private static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripMenuItem i in items.OfType<ToolStripMenuItem>())
+            {
+                yield return i;
+                foreach (ToolStripMenuItem c in Items(i.DropDownItems))
+                    yield return c;
+            }
+        }
+
+        /// <summary>The open instances of a form, by its name.</summary>
+        public static List<Form> Open(string name)
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => f.Name == name).ToList();
+        }
+
+        /// <summary>Closes every window that a test left open.</summary>
+        public static void CloseAll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            Application.DoEvents();
+        }
+    }
+}
