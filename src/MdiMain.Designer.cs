@@ -20,12 +20,27 @@ namespace VelleRix
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUsers = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuNewYear = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuClearData = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUpload = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuData = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTeachers = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCourses = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuClasGroups = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuClasCrsHrs = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHours = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuFloors = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTimetable = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTeacherXs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuClassXs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCheckHrs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuReports = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuReportsAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPrintSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTeachersWSH = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTeachersWSWH = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMarksAcceptions = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -35,7 +50,8 @@ namespace VelleRix
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuFile,
             this.mnuData,
-            this.mnuTimetable});
+            this.mnuTimetable,
+            this.mnuReports});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1000, 24);
@@ -45,6 +61,9 @@ namespace VelleRix
             // 
             this.mnuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuUsers,
+            this.mnuNewYear,
+            this.mnuClearData,
+            this.mnuUpload,
             this.mnuExit});
             this.mnuFile.Name = "mnuFile";
             this.mnuFile.Text = "File";
@@ -55,6 +74,24 @@ namespace VelleRix
             this.mnuUsers.Text = "Users";
             this.mnuUsers.Click += new System.EventHandler(this.MnuUsers_Click);
             // 
+            // mnuNewYear
+            // 
+            this.mnuNewYear.Name = "mnuNewYear";
+            this.mnuNewYear.Text = "New Year";
+            this.mnuNewYear.Click += new System.EventHandler(this.MnuNewYear_Click);
+            // 
+            // mnuClearData
+            // 
+            this.mnuClearData.Name = "mnuClearData";
+            this.mnuClearData.Text = "Clear Data";
+            this.mnuClearData.Click += new System.EventHandler(this.MnuClearData_Click);
+            // 
+            // mnuUpload
+            // 
+            this.mnuUpload.Name = "mnuUpload";
+            this.mnuUpload.Text = "Upload to Website";
+            this.mnuUpload.Click += new System.EventHandler(this.MnuUpload_Click);
+            // 
             // mnuExit
             // 
             this.mnuExit.Name = "mnuExit";
@@ -64,10 +101,38 @@ namespace VelleRix
             // mnuData
             // 
             this.mnuData.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuTeachers,
+            this.mnuCourses,
+            this.mnuClasGroups,
+            this.mnuClasCrsHrs,
             this.mnuHours,
             this.mnuFloors});
             this.mnuData.Name = "mnuData";
             this.mnuData.Text = "Data";
+            // 
+            // mnuTeachers
+            // 
+            this.mnuTeachers.Name = "mnuTeachers";
+            this.mnuTeachers.Text = "Teachers";
+            this.mnuTeachers.Click += new System.EventHandler(this.MnuTeachers_Click);
+            // 
+            // mnuCourses
+            // 
+            this.mnuCourses.Name = "mnuCourses";
+            this.mnuCourses.Text = "Subjects";
+            this.mnuCourses.Click += new System.EventHandler(this.MnuCourses_Click);
+            // 
+            // mnuClasGroups
+            // 
+            this.mnuClasGroups.Name = "mnuClasGroups";
+            this.mnuClasGroups.Text = "Class Sections";
+            this.mnuClasGroups.Click += new System.EventHandler(this.MnuClasGroups_Click);
+            // 
+            // mnuClasCrsHrs
+            // 
+            this.mnuClasCrsHrs.Name = "mnuClasCrsHrs";
+            this.mnuClasCrsHrs.Text = "Subject Hours per Grade";
+            this.mnuClasCrsHrs.Click += new System.EventHandler(this.MnuClasCrsHrs_Click);
             // 
             // mnuHours
             // 
@@ -84,7 +149,9 @@ namespace VelleRix
             // mnuTimetable
             // 
             this.mnuTimetable.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuTeacherXs});
+            this.mnuTeacherXs,
+            this.mnuClassXs,
+            this.mnuCheckHrs});
             this.mnuTimetable.Name = "mnuTimetable";
             this.mnuTimetable.Text = "Timetable";
             // 
@@ -93,6 +160,59 @@ namespace VelleRix
             this.mnuTeacherXs.Name = "mnuTeacherXs";
             this.mnuTeacherXs.Text = "Teacher Unavailability";
             this.mnuTeacherXs.Click += new System.EventHandler(this.MnuTeacherXs_Click);
+            // 
+            // mnuClassXs
+            // 
+            this.mnuClassXs.Name = "mnuClassXs";
+            this.mnuClassXs.Text = "Class Unavailability";
+            this.mnuClassXs.Click += new System.EventHandler(this.MnuClassXs_Click);
+            // 
+            // mnuCheckHrs
+            // 
+            this.mnuCheckHrs.Name = "mnuCheckHrs";
+            this.mnuCheckHrs.Text = "Check Hours";
+            this.mnuCheckHrs.Click += new System.EventHandler(this.MnuCheckHrs_Click);
+            // 
+            // mnuReports
+            // 
+            this.mnuReports.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuReportsAll,
+            this.mnuPrintSchedule,
+            this.mnuTeachersWSH,
+            this.mnuTeachersWSWH,
+            this.mnuMarksAcceptions});
+            this.mnuReports.Name = "mnuReports";
+            this.mnuReports.Text = "Reports";
+            // 
+            // mnuReportsAll
+            // 
+            this.mnuReportsAll.Name = "mnuReportsAll";
+            this.mnuReportsAll.Text = "Reports";
+            this.mnuReportsAll.Click += new System.EventHandler(this.MnuReportsAll_Click);
+            // 
+            // mnuPrintSchedule
+            // 
+            this.mnuPrintSchedule.Name = "mnuPrintSchedule";
+            this.mnuPrintSchedule.Text = "Print Timetable";
+            this.mnuPrintSchedule.Click += new System.EventHandler(this.MnuPrintSchedule_Click);
+            // 
+            // mnuTeachersWSH
+            // 
+            this.mnuTeachersWSH.Name = "mnuTeachersWSH";
+            this.mnuTeachersWSH.Text = "Teachers' Timetables";
+            this.mnuTeachersWSH.Click += new System.EventHandler(this.MnuTeachersWSH_Click);
+            // 
+            // mnuTeachersWSWH
+            // 
+            this.mnuTeachersWSWH.Name = "mnuTeachersWSWH";
+            this.mnuTeachersWSWH.Text = "Teachers' Weekly Hours";
+            this.mnuTeachersWSWH.Click += new System.EventHandler(this.MnuTeachersWSWH_Click);
+            // 
+            // mnuMarksAcceptions
+            // 
+            this.mnuMarksAcceptions.Name = "mnuMarksAcceptions";
+            this.mnuMarksAcceptions.Text = "Marks Acceptance Sheet";
+            this.mnuMarksAcceptions.Click += new System.EventHandler(this.MnuMarksAcceptions_Click);
             // 
             // MdiMain
             // 
@@ -119,11 +239,26 @@ namespace VelleRix
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuFile;
         private System.Windows.Forms.ToolStripMenuItem mnuUsers;
+        private System.Windows.Forms.ToolStripMenuItem mnuNewYear;
+        private System.Windows.Forms.ToolStripMenuItem mnuClearData;
+        private System.Windows.Forms.ToolStripMenuItem mnuUpload;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuData;
+        private System.Windows.Forms.ToolStripMenuItem mnuTeachers;
+        private System.Windows.Forms.ToolStripMenuItem mnuCourses;
+        private System.Windows.Forms.ToolStripMenuItem mnuClasGroups;
+        private System.Windows.Forms.ToolStripMenuItem mnuClasCrsHrs;
         private System.Windows.Forms.ToolStripMenuItem mnuHours;
         private System.Windows.Forms.ToolStripMenuItem mnuFloors;
         private System.Windows.Forms.ToolStripMenuItem mnuTimetable;
         private System.Windows.Forms.ToolStripMenuItem mnuTeacherXs;
+        private System.Windows.Forms.ToolStripMenuItem mnuClassXs;
+        private System.Windows.Forms.ToolStripMenuItem mnuCheckHrs;
+        private System.Windows.Forms.ToolStripMenuItem mnuReports;
+        private System.Windows.Forms.ToolStripMenuItem mnuReportsAll;
+        private System.Windows.Forms.ToolStripMenuItem mnuPrintSchedule;
+        private System.Windows.Forms.ToolStripMenuItem mnuTeachersWSH;
+        private System.Windows.Forms.ToolStripMenuItem mnuTeachersWSWH;
+        private System.Windows.Forms.ToolStripMenuItem mnuMarksAcceptions;
     }
 }

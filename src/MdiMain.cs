@@ -21,6 +21,7 @@ namespace VelleRix
             cls_info_V2.Fill_Info();
             cls_Static.Check_Data_TF();
             mnuFloors.Visible = cls_Static.bFloors;
+            mnuUpload.Visible = cls_Static.bEna_MDI_MMUploadToWebsite;
         }
         //
         /// <summary>
@@ -45,6 +46,34 @@ namespace VelleRix
         {
             Open_Form("frmUsers_V2", () => new frmUsers_V2());
         }
+        private void MnuNewYear_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmNewYear", () => new frmNewYear());
+        }
+        private void MnuClearData_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmClearData", () => new frmClearData());
+        }
+        private void MnuUpload_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmUpload", () => new frmUpload());
+        }
+        private void MnuTeachers_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmTeacher_V2", () => new frmTeacher_V2());
+        }
+        private void MnuCourses_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmCourses", () => new frmCourses());
+        }
+        private void MnuClasGroups_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmClasGroups", () => new frmClasGroups());
+        }
+        private void MnuClasCrsHrs_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmClasCrsHrs", () => new frmClasCrsHrs());
+        }
         private void MnuHours_Click(object sender, EventArgs e)
         {
             Open_Form("frmHours", () => new frmHours());
@@ -56,6 +85,34 @@ namespace VelleRix
         private void MnuTeacherXs_Click(object sender, EventArgs e)
         {
             Open_Form("frmXs_V2", () => new frmXs_V2());
+        }
+        private void MnuClassXs_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmClassXs", () => new frmClassXs());
+        }
+        private void MnuCheckHrs_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmCheckHrs", () => new frmCheckHrs());
+        }
+        private void MnuReportsAll_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmReports", () => new frmReports());
+        }
+        private void MnuPrintSchedule_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmPrintSchedule", () => new frmPrintSchedule());
+        }
+        private void MnuTeachersWSH_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmTeachersSel", () => new frmTeachersSel("WSH"));
+        }
+        private void MnuTeachersWSWH_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmTeachersSel", () => new frmTeachersSel("WSWH"));
+        }
+        private void MnuMarksAcceptions_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmMarksAcceptions", () => new frmMarksAcceptions());
         }
         private void MnuExit_Click(object sender, EventArgs e)
         {

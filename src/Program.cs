@@ -6,6 +6,15 @@ namespace VelleRix
     static class Program
     {
         /// <summary>
+        /// The language set-up: SelectField names the column of the chosen language, which
+        /// frmClasGroups.Load_Sections reads (nothing calls it).
+        /// </summary>
+        internal static class LngSetup
+        {
+            public static string SelectField { get; set; }
+        }
+
+        /// <summary>
         /// The main entry point for the application.
         /// </summary>
         [STAThread]

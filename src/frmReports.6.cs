@@ -241,5 +241,16 @@ namespace VelleRix
         {
             Extract_ADPHON();
         }
+        /// <summary>
+        /// Writes the name of day <paramref name="day"/> (0 = the first day) into the header range,
+        /// from the same day names as the other reports: four fixed names and the fifth day's
+        /// name from the "sFriday_NAME" entry.
+        /// </summary>
+        private void set_day_name(ref Range oRng, int day)
+        {
+            string sFPeriod = cls_Static.StrDecrypt(ConfigurationManager.ConnectionStrings["sFriday_NAME"].ConnectionString);
+            string[] dayName = { "الاثنين", "الثلاثاء", "الاربعاء", "الخميس", sFPeriod };
+            oRng.set_Item(1, 1, dayName[day]);
+        }
     }
 }
