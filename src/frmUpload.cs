@@ -106,7 +106,7 @@ namespace VelleRix
             // directory.
             sConStr00 = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" +
                             Directory.GetCurrentDirectory() + "\\" + sABYEA1 + "_" + sABYEA2 + "\\DB_Schedule_B.accdb;Persist Security Info=False";
-            sConStrOnline00 = "Data Source=tcp:db.example;Initial Catalog=TimeTableDb;User ID=<db-user>;Password=<db-password>;Integrated Security=False;";
+            sConStrOnline00 = System.Configuration.ConfigurationManager.ConnectionStrings["sConStrOnline"].ConnectionString;
 
             SqlConnection sqlConOnline = new SqlConnection(sConStrOnline00);
             sqlConOnline.Open();
@@ -293,7 +293,7 @@ namespace VelleRix
             string sSQL = "", sLine = "";
             // iSteps must equal the number of table blocks below, or the "of N" text will be
             // wrong.
-            int iStep = 1, iSteps = 9;
+            int iStep = 1, iSteps = 10;
             // CSAAPT
             sSQL = "SELECT AAELAN,AANUMB,AANAME,AACODE,AAPRIO,AASHRT,AANSHO FROM CSAAPT ORDER BY AAELAN,AANUMB";
             sqlComOLE.CommandText = sSQL;
@@ -384,9 +384,10 @@ namespace VelleRix
                 // new identities.
                 sSQL = "INSERT INTO TTB_CSARPT(ARBAID,ARISNB,ARCOTY,ARTINT) " +
                         "VALUES(" + iBAIDBB00.ToString() + "," + iSN.ToString() + ",'" + dt_R.Rows[i]["ARCOTY"].ToString().Replace("'", "''") + "','" + dt_R.Rows[i]["ARTINT"].ToString().Replace("'", "''") + "')";
-                sqlCom.CommandText = sSQL;
-                sqlCom.ExecuteNonQuery();
-                sSQL = "SELECT CONVERT(int,SCOPE_IDENTITY()) FROM TTB_CSARPT";
+                // The INSERT and its SCOPE_IDENTITY() go in one batch: a command with parameters
+                // (those left from CSAAPT too) runs in a scope of its own, which the next command's
+                // SCOPE_IDENTITY() does not see.
+                sSQL = sSQL + ";SELECT CONVERT(int,SCOPE_IDENTITY()) FROM TTB_CSARPT";
                 sqlCom.CommandText = sSQL;
                 // This is the identity that CSAEPT rows reference through Get_XXIDBB.
                 dt_R.Rows[i]["ARIDBB"] = (int)sqlCom.ExecuteScalar();
@@ -414,9 +415,7 @@ namespace VelleRix
                             dt_E.Rows[i]["AESHRT"].ToString().Replace("'", "''") + "',@AEPRIO,'" + dt_E.Rows[i]["AENAFR"].ToString().Replace("'", "''") + "'," + cls_Static.IntValue(dt_E.Rows[i]["AEPRI2"].ToString()).ToString() + ")";
                 sqlCom.Parameters.Clear();
                 sqlCom.Parameters.AddWithValue("@AEPRIO", dt_E.Rows[i]["AEPRIO"]);
-                sqlCom.CommandText = sSQL;
-                sqlCom.ExecuteNonQuery();
-                sSQL = "SELECT CONVERT(int,SCOPE_IDENTITY()) FROM TTB_CSAEPT";
+                sSQL = sSQL + ";SELECT CONVERT(int,SCOPE_IDENTITY()) FROM TTB_CSAEPT";
                 sqlCom.CommandText = sSQL;
                 // CSADPT, CSAOPT and CSASPT look up this identity by AENUMB.
                 dt_E.Rows[i]["AEIDBB"] = (int)sqlCom.ExecuteScalar();
@@ -450,9 +449,7 @@ namespace VelleRix
                             dt_D.Rows[i]["ADNACT"].ToString().Replace("'", "''") + "','" +
                             dt_D.Rows[i]["F_ADTYPE"].ToString().Replace("'", "''") + "'" +
                             ")";
-                sqlCom.CommandText = sSQL;
-                sqlCom.ExecuteNonQuery();
-                sSQL = "SELECT CONVERT(int,SCOPE_IDENTITY()) FROM TTB_CSADPT";
+                sSQL = sSQL + ";SELECT CONVERT(int,SCOPE_IDENTITY()) FROM TTB_CSADPT";
                 sqlCom.CommandText = sSQL;
                 // CSANPT, CSAOPT and CSASPT look up this identity by ADNUMB.
                 dt_D.Rows[i]["ADIDBB"] = (int)sqlCom.ExecuteScalar();

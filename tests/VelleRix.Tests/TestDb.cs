@@ -7,8 +7,9 @@ using app::System.Data.OleDb;
 namespace VelleRix.Tests
 {
     /// <summary>
-    /// A fresh pair of databases made from the shipped SQL in a new folder, which becomes the
-    /// current directory, so that the App.config paths reach it as they reach the program's own.
+    /// Fresh databases (main, schedule, the website's) made from the shipped SQL in a new folder,
+    /// which becomes the current directory, so that the App.config paths reach it as they reach the
+    /// program's own.
     /// </summary>
     static class TestDb
     {
@@ -18,6 +19,7 @@ namespace VelleRix.Tests
             Directory.CreateDirectory(Path.Combine(dir, "2026_2027"));
             Sqlite(Path.Combine(dir, "DB_Main_B.accdb"), "DB_Main_B.sql");
             Sqlite(Path.Combine(dir, "2026_2027", "DB_Schedule_B.accdb"), "DB_Schedule_B.sql");
+            Sqlite(Path.Combine(dir, "TimeTableDb.sqlite"), "TimeTableDb.sql");
             Environment.CurrentDirectory = dir;
             return dir;
         }
