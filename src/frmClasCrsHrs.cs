@@ -99,6 +99,8 @@ namespace VelleRix
             Clas_Layout(rdClas_SE, "SE", iBW, iBWR, ref iBH, ref bRigth);
             Clas_Layout(rdClas_LH, "LH", iBW, iBWR, ref iBH, ref bRigth);
 
+            bNACT_SwELAN = false;
+
             // The first visible class button, in this fixed order, becomes the selection.
             if (rdClas_NUR.Visible) rdClas_NUR.Checked = true;
             else if (rdClas_KG1.Visible) rdClas_KG1.Checked = true;
@@ -119,8 +121,6 @@ namespace VelleRix
             else if (rdClas_SG.Visible) rdClas_SG.Checked = true;
             else if (rdClas_SE.Visible) rdClas_SE.Checked = true;
             else if (rdClas_LH.Visible) rdClas_LH.Checked = true;
-
-            bNACT_SwELAN = false;
         }
 
         private void Clas_Layout(RadioButton prb, string sClasCode, int piBW, int piBWR, ref int iBH, ref bool pbRigth)
