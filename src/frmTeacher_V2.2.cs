@@ -54,7 +54,19 @@ namespace VelleRix
                     string F_ADNUMB = DGV00.Rows[piRow].Cells["sADNUMBs"].Value.ToString();
                     // Only digits are stored, so "03-555 666" is saved as "03555666".
                     string sADPHON01 = Regex.Replace(txtADPHON01.Text, @"[^0-9]", "");
-                    string mStrSQL = "UPDATE CSADPT SET ADMALY=?,ADNAME=?,ADFATH=?,ADLAST=?";
+                    // The stored ADAENB is read before the UPDATE and compared with the value from
+                    // the combo.
+                    string mStrSQL = "SELECT ADAENB FROM CSADPT WHERE ADNUMB=?";
+                    ComDB.CommandText = mStrSQL;
+                    ComDB.Parameters.Clear();
+                    ComDB.Parameters.AddWithValue("@ADNUMB", F_ADNUMB);
+                    string mADAENB = "";
+                    using (OleDbDataReader rDB = ComDB.ExecuteReader())
+                    {
+                        if (rDB.Read()) mADAENB = rDB.GetValue(rDB.GetOrdinal("ADAENB")).ToString().Trim();
+                        rDB.Close();
+                    }
+                    mStrSQL = "UPDATE CSADPT SET ADMALY=?,ADNAME=?,ADFATH=?,ADLAST=?";
                     mStrSQL += ",ADSHRT=?,ADAENB=?,ADNACT=?,ADTYPE=?,ADGEND=?,ADPHON=?,ADEMAI=?,ADAILY=?,ADBDAT=?";
                     mStrSQL += ",ADBPLA=?,ADMARS=?,ADMARO=?,ADNCHI=?,ADIDNB=?,ADIDAD=?,ADAPNB=?,ADTAAN=?,ADIBAN=?";
                     mStrSQL += ",ADAPDA=?,ADUPDU=?,ADUPDD=? WHERE ADNUMB=?";
@@ -89,21 +101,9 @@ namespace VelleRix
                     ComDB.Parameters.AddWithValue("@ADUPDD", DateTime.Now.ToString("yyyyMMdd"));
                     ComDB.Parameters.AddWithValue("@ADNUMB", F_ADNUMB);
                     ComDB.ExecuteNonQuery();
-                    // ADAENB is read back after the UPDATE and compared with the value from the
-                    // combo.
-                    mStrSQL = "SELECT ADAENB FROM CSADPT WHERE ADNUMB=?";
-                    ComDB.CommandText = mStrSQL;
-                    ComDB.Parameters.Clear();
-                    ComDB.Parameters.AddWithValue("@ADNUMB", F_ADNUMB);
-                    string mADAENB = "";
-                    using (OleDbDataReader rDB = ComDB.ExecuteReader())
-                    {
-                        if (rDB.Read()) mADAENB = rDB.GetValue(rDB.GetOrdinal("ADAENB")).ToString().Trim();
-                        rDB.Close();
-                    }
 
                     // When they differ, CSAHPT and CSAOPT rows for this teacher under the
-                    // read-back value are removed.
+                    // former value are removed.
                     if (F_ADAENB != mADAENB)
                     {
                         mStrSQL = "DELETE FROM CSAHPT WHERE AHADNB=? AND AHAENB=?";

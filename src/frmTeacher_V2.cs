@@ -45,12 +45,13 @@ namespace VelleRix
             combType.EndUpdate();
 
             // This is a separate list instance on purpose. Two combo boxes bound to the same list
-            // would share one CurrencyManager and change selection together.
+            // would share one CurrencyManager and change selection together. Its order follows the
+            // filters of Extract_ADPHON and Extract_ADIBAN: index 2 is every type but "ملاك".
             var cmbADPHON00_Data = new List<Status>
             {
-                new Status(0,""), new Status(1,"ملاك"),new Status(2,"متعاقد"),
-                new Status(3,"أستاذ متمرن"), new Status(4,"متعاقد داخلي"),
-                new Status(5,"مواد اجرائية"), new Status(6,"مستعان بهم")
+                new Status(0,""), new Status(1,"ملاك"),new Status(2,"غير ملاك"),new Status(3,"متعاقد"),
+                new Status(4,"أستاذ متمرن"), new Status(5,"متعاقد داخلي"),
+                new Status(6,"مواد اجرائية"), new Status(7,"مستعان بهم")
             };
             combADPHON00.BeginUpdate();
             combADPHON00.DataSource = cmbADPHON00_Data;

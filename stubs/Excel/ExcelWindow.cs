@@ -1,7 +1,7 @@
 // Stand-in for Excel's interop library (Microsoft.Office.Interop.Excel): Excel itself can't be had here.
 // It holds only the members VelleRix calls. It keeps what the code writes (workbooks, sheets, cell values)
 // and shows it in a plain window. This file: ExcelWindow, the plain non-modal window of one workbook:
-// one tab per sheet (named like the sheet), each tab a DataGridView with the cell texts
+// one tab per sheet (named like the sheet), each tab a DataGridView with the cell texts and fills
 // (columns A, B, C..., rows 1, 2, 3...). Writes only mark the window dirty; a timer redraws
 // (RefreshNow, GridFor and CellText redraw at once).
 using System.Collections.Generic;
@@ -181,6 +181,11 @@ namespace Microsoft.Office.Interop.Excel
                 for (int c = 0; c < columns; c++)
                 {
                     row.Cells[c].Value = System.Convert.ToString(sheet.GetValue(r + 1, c + 1));
+                    Color? fill = sheet.GetFill(r + 1, c + 1);
+                    if (fill.HasValue)
+                    {
+                        row.Cells[c].Style.BackColor = fill.Value;
+                    }
                 }
                 newRows[r] = row;
             }

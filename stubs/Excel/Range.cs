@@ -1,7 +1,8 @@
 // Stand-in for Excel's interop library (Microsoft.Office.Interop.Excel): Excel itself can't be had here.
 // It holds only the members VelleRix calls. It keeps what the code writes (workbooks, sheets, cell values)
 // and shows it in a plain window (ExcelWindow). This file: Range (a block of cells of one sheet), Font,
-// Interior, Borders, Border. Values go to the sheet; formatting is only stored on the Range object.
+// Interior, Borders, Border. Values go to the sheet, and so does the fill an Interior gives its cells
+// (the window draws it); other formatting is only stored on the Range object.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -19,7 +20,7 @@ namespace Microsoft.Office.Interop.Excel
             Bottom = bottom;
             Right = right;
             Font = new Font();
-            Interior = new Interior();
+            Interior = new Interior(this);
             Borders = new Borders();
         }
 
@@ -143,6 +144,11 @@ namespace Microsoft.Office.Interop.Excel
             return BorderAround(LineStyle, Weight, ColorIndex, Color);
         }
 
+        internal void SetFill(System.Drawing.Color? fill)
+        {
+            sheet.SetFill(Top, Left, Bottom, Right, fill);
+        }
+
         private Range CellAt(int row, int column)
         {
             int r = Top + row - 1;
@@ -160,15 +166,119 @@ namespace Microsoft.Office.Interop.Excel
         public object Color { get; set; }
     }
 
+    // Each setting fills the range's cells anew: Pattern xlPatternNone clears the fill; otherwise the
+    // colour (ThemeColor, or Color as an RGB number) lightened or darkened by TintAndShade, or light
+    // grey for a pattern alone. TintAndShade alone changes nothing.
     public class Interior
     {
-        public object ThemeColor { get; set; }
+        private readonly Range range;
+        private object themeColor, tintAndShade, pattern, color;
 
-        public object TintAndShade { get; set; }
+        internal Interior(Range range)
+        {
+            this.range = range;
+        }
 
-        public object Pattern { get; set; }
+        public object ThemeColor
+        {
+            get
+            {
+                return themeColor;
+            }
+            set
+            {
+                themeColor = value;
+                Fill();
+            }
+        }
 
-        public object Color { get; set; }
+        public object TintAndShade
+        {
+            get
+            {
+                return tintAndShade;
+            }
+            set
+            {
+                tintAndShade = value;
+                Fill();
+            }
+        }
+
+        public object Pattern
+        {
+            get
+            {
+                return pattern;
+            }
+            set
+            {
+                pattern = value;
+                Fill();
+            }
+        }
+
+        public object Color
+        {
+            get
+            {
+                return color;
+            }
+            set
+            {
+                color = value;
+                Fill();
+            }
+        }
+
+        private void Fill()
+        {
+            if (pattern != null && System.Convert.ToInt32(pattern) == (int)XlPattern.xlPatternNone)
+            {
+                range.SetFill(null);
+                return;
+            }
+            System.Drawing.Color baseColor;
+            if (color != null)
+            {
+                int rgb = System.Convert.ToInt32(color);
+                baseColor = System.Drawing.Color.FromArgb(rgb & 0xFF, (rgb >> 8) & 0xFF, (rgb >> 16) & 0xFF);
+            }
+            else if (themeColor != null)
+            {
+                baseColor = ThemeColors[System.Convert.ToInt32(themeColor)];
+            }
+            else
+            {
+                if (pattern != null)
+                {
+                    range.SetFill(System.Drawing.Color.LightGray);
+                }
+                return;
+            }
+            double tint = tintAndShade == null ? 0 : System.Convert.ToDouble(tintAndShade);
+            range.SetFill(System.Drawing.Color.FromArgb(Tint(baseColor.R, tint), Tint(baseColor.G, tint), Tint(baseColor.B, tint)));
+        }
+
+        private static int Tint(int value, double tint)
+        {
+            return (int)System.Math.Round(tint < 0 ? value * (1 + tint) : value + (255 - value) * tint);
+        }
+
+        // Office theme colours by XlThemeColor number (Dark1 is the white background, as in Excel).
+        private static readonly Dictionary<int, System.Drawing.Color> ThemeColors = new Dictionary<int, System.Drawing.Color>
+        {
+            { 1, System.Drawing.Color.FromArgb(255, 255, 255) },
+            { 2, System.Drawing.Color.FromArgb(0, 0, 0) },
+            { 3, System.Drawing.Color.FromArgb(231, 230, 230) },
+            { 4, System.Drawing.Color.FromArgb(68, 84, 106) },
+            { 5, System.Drawing.Color.FromArgb(68, 114, 196) },
+            { 6, System.Drawing.Color.FromArgb(237, 125, 49) },
+            { 7, System.Drawing.Color.FromArgb(165, 165, 165) },
+            { 8, System.Drawing.Color.FromArgb(255, 192, 0) },
+            { 9, System.Drawing.Color.FromArgb(91, 155, 213) },
+            { 10, System.Drawing.Color.FromArgb(112, 173, 71) }
+        };
     }
 
     public class Borders

@@ -1,6 +1,7 @@
 // Stand-in for Excel's interop library (Microsoft.Office.Interop.Excel): Excel itself can't be had here.
 // It holds only the members VelleRix calls. It keeps what the code writes (workbooks, sheets, cell values)
-// and shows it in a plain window (ExcelWindow). This file: Worksheet (the cell store), PageSetup, RangeLookup.
+// and shows it in a plain window (ExcelWindow). This file: Worksheet (the cell store, values and fills),
+// PageSetup, RangeLookup.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -107,6 +108,29 @@ namespace Microsoft.Office.Interop.Excel
             }
             Version++;
             Workbook.OnChanged();
+        }
+
+        // Fills in the order they were given; the last one that covers a cell is its fill (null: none).
+        private readonly List<KeyValuePair<int[], System.Drawing.Color?>> fills = new List<KeyValuePair<int[], System.Drawing.Color?>>();
+
+        internal void SetFill(int top, int left, int bottom, int right, System.Drawing.Color? fill)
+        {
+            fills.Add(new KeyValuePair<int[], System.Drawing.Color?>(new[] { top, left, bottom, right }, fill));
+            Version++;
+            Workbook.OnChanged();
+        }
+
+        internal System.Drawing.Color? GetFill(int row, int column)
+        {
+            for (int i = fills.Count - 1; i >= 0; i--)
+            {
+                int[] area = fills[i].Key;
+                if (row >= area[0] && column >= area[1] && row <= area[2] && column <= area[3])
+                {
+                    return fills[i].Value;
+                }
+            }
+            return null;
         }
 
         private static long Key(int row, int column)
