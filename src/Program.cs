@@ -29,7 +29,11 @@ namespace VelleRix
 
             // The workspace opens only when the login dialog returns OK; any other result ends the
             // program.
-            if (frmPassLogin.ShowDialog() == DialogResult.OK)
+            DialogResult drLogin = frmPassLogin.ShowDialog();
+            // Disposed here on the UI thread: Mono's finalizer of an undisposed form lays it out
+            // again on the finalizer thread and ends the program.
+            frmPassLogin.Dispose();
+            if (drLogin == DialogResult.OK)
                 Application.Run(new MdiMain());
         }
     }

@@ -54,9 +54,10 @@ namespace VelleRix
             // filled by cell index from these, so column order matters.
             for (int i = 0; i < 10; i++) DT00_ALL.Columns.Add("F" + i.ToString("00"));
 
-            // Nothing is loaded here; the combo, table and grid are filled only from
-            // SwELAN_CheckedChanged.
+            // The combo, table and grid are filled for the switch's stream as SwELAN_CheckedChanged
+            // fills them.
             bNACT_SwELAN = false;
+            SwELAN_CheckedChanged(SwELAN, EventArgs.Empty);
         }
 
         private void ButCancel_Click(object sender, System.EventArgs e)

@@ -129,6 +129,7 @@ namespace VelleRix
           // 
           // DGV00
           // 
+          this.DGV00.AllowUserToAddRows = false;
           this.DGV00.AllowUserToDeleteRows = false;
           this.DGV00.AllowUserToResizeRows = false;
           this.DGV00.Anchor = System.Windows.Forms.AnchorStyles.None;

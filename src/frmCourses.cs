@@ -61,6 +61,9 @@ namespace VelleRix
                     // The grid columns bind to F00–F04, so the loaded table must supply those
                     // column names.
                     DT00 = cModel_DT_AEs.DT_AEs ;
+                    // Mono's grid, bound to a table, adds blank rows and drops the typed text on its
+                    // own new-row line (turned off in the designer); this blank last row stands for it.
+                    DT00.Rows.Add(DT00.NewRow());
                     DGV00.DataSource = DT00;
                 }
             }
@@ -75,7 +78,8 @@ namespace VelleRix
             // A count of one means only the new-row placeholder is present.
             if (DGV00.Rows.Count <= 1) { return; }
             int iRow = DGV00.CurrentRow.Index;
-            if (iRow == 0) { return; }
+            // The placeholder itself does not move: save skips it.
+            if (iRow == 0 || iRow == DGV00.Rows.Count - 1) { return; }
             int iCell = DGV00.CurrentCell.ColumnIndex;
             string sValue;
             // Swaps every column, including the hidden number, priority and edit flag, so the
@@ -92,7 +96,8 @@ namespace VelleRix
         {
             if (DGV00.Rows.Count <= 1) { return; }
             int iRow = DGV00.CurrentRow.Index;
-            if (iRow >= DGV00.Rows.Count - 1) { return; }
+            // The last subject stays above the new-row placeholder, which save skips.
+            if (iRow >= DGV00.Rows.Count - 2) { return; }
             int iCell = DGV00.CurrentCell.ColumnIndex;
             string sValue;
             for (int I = 0; I < DGV00.Columns.Count; I++)
@@ -107,6 +112,7 @@ namespace VelleRix
         {
             // Marks the row so that save writes its name and short name, not just its priority.
             DGV00.Set_CellValue(piRow, 4, "1");
+            if (piRow == DGV00.Rows.Count - 1) DT00.Rows.Add(DT00.NewRow());
         }
         private void ButSave00_Click(object sender, EventArgs e)
         {

@@ -200,7 +200,7 @@ namespace VelleRix
 					    Obj = Cmd.ExecuteScalar();
 					    int iATPRIO;
 					    if (Obj == null || Obj == DBNull.Value) iATPRIO = 1;
-					    else iATPRIO = (int)Obj + 1;
+					    else iATPRIO = cls_Static.IntValue(Obj.ToString()) + 1;
 
 					    sSQL = "INSERT INTO CSATPT (ATIDBB,ATNAME,ATPRIO) VALUES(" + iATIDBB.ToString() + ",?," + iATPRIO.ToString() + ")";
 					    Cmd.CommandText = sSQL;
@@ -224,6 +224,9 @@ namespace VelleRix
         {
             if (MessageBox.Show("Confirm ? ", "Delete Teacher", MessageBoxButtons.OKCancel) != DialogResult.OK) return;
             Del_Data01();
+            // Back to the list, reloaded, as after a save.
+            tbc.SelectedTab = tbc00;
+            Fill_Data00();
         }
 
         private void Del_Data01()
@@ -286,7 +289,7 @@ namespace VelleRix
                     for (int tt = 0; tt < DT00.Rows.Count; tt++)
                     {
                         // In DT00, F01 is ATIDBB, per the alias in Fill_Data00.
-                        iATIDBB = (int)DT00.Rows[tt]["F01"];
+                        iATIDBB = cls_Static.IntValue(DT00.Rows[tt]["F01"].ToString());
                         sSQL = "UPDATE CSATPT SET ATPRIO=" + (tt + 1).ToString() + " WHERE ATIDBB=" + iATIDBB.ToString();
                         Cmd.CommandText = sSQL;
                         Cmd.ExecuteNonQuery();

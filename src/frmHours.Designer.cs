@@ -187,6 +187,7 @@ namespace VelleRix
             this.dtpAPETIM_H07.Size = new System.Drawing.Size(78, 20);
             this.dtpAPETIM_H07.TabIndex = 44;
             this.dtpAPETIM_H07.Tag = "";
+            this.dtpAPETIM_H07.ValueChanged += new System.EventHandler(this.DtpAPSTIM_H00_ValueChanged);
             // 
             // dtpAPETIM_B01
             // 

@@ -232,7 +232,10 @@ namespace VelleRix
                     }
                 }
             }
+            // The note is blanked with TextChanged detached, so no teacher takes it as an edit.
+            txtABWSRM.TextChanged -= new EventHandler(this.TxtABWSRM_TextChanged);
             txtABWSRM.Text = "";
+            txtABWSRM.TextChanged += new EventHandler(this.TxtABWSRM_TextChanged);
         }
 
         private void Reload_Data()
@@ -482,7 +485,9 @@ namespace VelleRix
                     }
                 }
             }
+            txtABWSRM.TextChanged -= new EventHandler(this.TxtABWSRM_TextChanged);
             txtABWSRM.Text = pcTeacher.StrADWSRM;
+            txtABWSRM.TextChanged += new EventHandler(this.TxtABWSRM_TextChanged);
         }
 
         private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -508,26 +513,34 @@ namespace VelleRix
             if (DGV.Rows[iRow].Cells[iCol].Value.ToString().Length == 0)
             {
                 DGV.Rows[iRow].Cells[iCol].Value = strTT;
-                cls00_Teacher.Set_sXs(iCol, indx, strTT);
-                cls00_Teacher.BSet_Xs_Changed(iCol, indx, true);
             }
             else
             {
                 DGV.Rows[iRow].Cells[iCol].Value = "";
-                cls00_Teacher.Set_sXs(iCol, indx, "");
+            }
+            // Break rows hold the Ms marks and teaching rows the Xs marks, as Fill_Data shows them
+            // and BtnClear clears them.
+            if (DGV.Rows[iRow].Cells[5].Value.ToString() != "H")
+            {
+                cls00_Teacher.Set_sMs(iCol, indx, DGV.Rows[iRow].Cells[iCol].Value.ToString());
+                cls00_Teacher.BSet_Ms_Changed(iCol, indx, true);
+            }
+            else
+            {
+                cls00_Teacher.Set_sXs(iCol, indx, DGV.Rows[iRow].Cells[iCol].Value.ToString());
                 cls00_Teacher.BSet_Xs_Changed(iCol, indx, true);
             }
             // Clearing the current cell removes the selection from the clicked cell.
             DGV.CurrentCell = null;
-            Upd_TTLs(e.RowIndex);
+            Upd_TTLs(DGVList.CurrentRow.Index);
         }
 
         private void TxtABWSRM_TextChanged(object sender, EventArgs e)
         {
             if (DGVList.CurrentRow == null) return;
             Cls00_Teacher cls00_Teacher = (Cls00_Teacher)DGVList.Rows[DGVList.CurrentRow.Index].Cells[2].Value;
-            // Text set from code in Clear_Data and Fill_Data also raises this event. So a teacher
-            // can be flagged, and its note rewritten on save, without a user edit.
+            // Only a user's edit gets here: Clear_Data and Fill_Data set the text with this
+            // handler detached.
             cls00_Teacher.StrADWSRM = txtABWSRM.Text;
             cls00_Teacher.BoChanged = true;
         }

@@ -167,7 +167,7 @@ namespace VelleRix.Tests
             DataRow head = Rows(report, "DataSet1").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "Amal Haddad", "MA     ساعات التعليم  2", " فرنسي   |  G1  A" }, new[] { head["StrAA_ABNAME"], head["StrAENAME"], head["StrAA_ABNAMEs"] });
             DataRow[] periods = Rows(report, "DataSet2").Rows.Cast<DataRow>().ToArray();
-            Assert.Equal(7, periods.Length);
+            Assert.Equal(8, periods.Length);
             Assert.Equal(new object[] { "8:00 - 8:45", "15 دقيقة ", "", "MA", "G1 A فرنسي" },
                 new[] { periods[0]["StrTimeH_F"], periods[0]["StrTimeB_mm"], periods[0]["StrAENAME00"], periods[0]["StrAENAME03"], periods[0]["StrADNAME03"] });
             Assert.Equal(new object[] { "9:00 - 9:45", "MA", "G1 A فرنسي", "" }, new[] { periods[1]["StrTimeH_F"], periods[1]["StrAENAME00"], periods[1]["StrADNAME00"], periods[2]["StrAENAME02"] });
