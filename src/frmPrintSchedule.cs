@@ -1252,13 +1252,12 @@ namespace VelleRix
 
                             rgH00 = (Excel2.Range)sheet00.Cells[ iR01[ iDayN ] + iCTimN, iC00 + 1 + iClsN * 2 ];
                             rgH00.set_Item ( 1, 1, sDayN01 );
-
-                            // iLast00 keeps the teacher column of the most recently placed lesson.
-                            // After the loop it bounds the block's outline and decides where the
-                            // next block starts.
-                            iLast00 = iC00 + 1 + iClsN * 2;
                         }   //........while ( rdr.Read () )
                         
+                        // iLast00 is the teacher column of the block's last class. It bounds the
+                        // block's outline and decides where the next block starts.
+                        iLast00 = iC00 - 1 + ( iNOF * 2 );
+
                         // Draws the outline and grid from row 3 to the last row of the fifth day
                         // block (iR01[4] + 7 = 42), across this block's columns.
                         rgH00 = sheet00.get_Range ( sheet00.Cells[ 3, iC00 ], sheet00.Cells[ iR01[ 4 ] + 7, iLast00 ] );

@@ -42,8 +42,8 @@ namespace VelleRix
             oSheet.PageSetup.LeftMargin = 20.0; oSheet.PageSetup.RightMargin = 20.0; oSheet.PageSetup.TopMargin = 30.0;
             oSheet.PageSetup.BottomMargin = 20.0; oSheet.PageSetup.HeaderMargin = 30.0; oSheet.PageSetup.FooterMargin = 20.0;
 
-            // The title merges across the whole grid width, for example 1 + 16 + 35 = column 52
-            // when iMaxHour is 35.
+            // The title merges columns 1 to 1 + 16 + iMaxHour, for example column 25 when
+            // iMaxHour is 8.
             Microsoft.Office.Interop.Excel.Range oRng = oSheet.get_Range(oSheet.Cells[1, 1], oSheet.Cells[1, 1 + dayColumn2 + mission_total_hours]);
             oRng.MergeCells = true;
             string xConnectionString = (ConfigurationManager.ConnectionStrings["sSchoolName"].ConnectionString);
@@ -113,7 +113,7 @@ namespace VelleRix
                     {
                         int day_begin_column = intColNumber + c * dayColumn,
                             day_end__column = day_begin_column + 7,
-                            day_total_hours = mission_total_hours / iFriNum,
+                            day_total_hours = mission_total_hours,
                             day_border = 0; // Separate column between each consequtive two days.
                         if (c < iFriNum - 1) day_border = 1;
                         oRng = oSheet.get_Range(oSheet.Cells[intRowNumber, day_begin_column], oSheet.Cells[intRowNumber, day_end__column + day_border]);

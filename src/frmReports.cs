@@ -23,7 +23,7 @@ public partial class frmReports : Form
 	    // DoEvents lets the progress bar paint before the long blocking work starts.
 	    pbarX1.Visible=true; Application.DoEvents(); 
 	    
-        ReportParameter[] RpPara=new ReportParameter[16];
+        ReportParameter[] RpPara=new ReportParameter[15];
         // English and French and Arabic
         if(rbNewRP_Eng.Checked) {
             // Settings are stored encrypted under connectionStrings. A missing entry throws here.
@@ -77,14 +77,13 @@ public partial class frmReports : Form
             RpPara[10]=new ReportParameter("psSchoolYear","العام الدراسي : " + cls_Static.StrDecrypt(lStrTemp));
 		}
 		
-        RpPara[11]=new ReportParameter("psClasTeach","Class"); 
         // The RDLC loads these as external images through a file URI under the application folder.
-        RpPara[12]=new ReportParameter("psImg_LB", 
+        RpPara[11]=new ReportParameter("psImg_LB", 
                                     String.Format("file:///{0}\\{1}\\{2}",
                                     cls_Static.GetAppPath(), 
                                     "images",
                                     "lb.bmp"));
-        RpPara[13]=new ReportParameter("psImg_cedar", 
+        RpPara[12]=new ReportParameter("psImg_cedar", 
                                     String.Format("file:///{0}\\{1}\\{2}",
                                     cls_Static.GetAppPath(), 
                                     "images",
@@ -93,10 +92,10 @@ public partial class frmReports : Form
         // psELAN "E" selects the English pairing label; any other value selects French.
         string lStr_EL_AN="عربي - فرنسي";
         if(psELAN=="E"){lStr_EL_AN="عربي - انكليزي";}
-        // The array has exactly 16 slots, so every index 0 to 15 must be filled before the report
+        // The array has exactly 15 slots, so every index 0 to 14 must be filled before the report
         // uses it.
-        RpPara[14]=new ReportParameter("psELAN_D",lStr_EL_AN);
-		RpPara[15]=new ReportParameter("psPageBreak",psPageBreak);
+        RpPara[13]=new ReportParameter("psELAN_D",lStr_EL_AN);
+		RpPara[14]=new ReportParameter("psPageBreak",psPageBreak);
 		
         // source for the report which will be sent to the next form..
         cls_ClassSched rpSource=new cls_ClassSched();

@@ -131,7 +131,7 @@ namespace Microsoft.Office.Interop.Excel
 
         private void OnTimerTick(object sender, System.EventArgs e)
         {
-            if (dirty)
+            if (dirty && !IsDisposed)
             {
                 RefreshNow();
             }
