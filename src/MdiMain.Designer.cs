@@ -34,6 +34,7 @@ namespace VelleRix
             this.mnuTimetable = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTeacherXs = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuClassXs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDistrHrs = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCheckHrs = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuReports = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuReportsAll = new System.Windows.Forms.ToolStripMenuItem();
@@ -151,6 +152,7 @@ namespace VelleRix
             this.mnuTimetable.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuTeacherXs,
             this.mnuClassXs,
+            this.mnuDistrHrs,
             this.mnuCheckHrs});
             this.mnuTimetable.Name = "mnuTimetable";
             this.mnuTimetable.Text = "Timetable";
@@ -166,6 +168,12 @@ namespace VelleRix
             this.mnuClassXs.Name = "mnuClassXs";
             this.mnuClassXs.Text = "Class Unavailability";
             this.mnuClassXs.Click += new System.EventHandler(this.MnuClassXs_Click);
+            // 
+            // mnuDistrHrs
+            // 
+            this.mnuDistrHrs.Name = "mnuDistrHrs";
+            this.mnuDistrHrs.Text = "Distribution";
+            this.mnuDistrHrs.Click += new System.EventHandler(this.MnuDistrHrs_Click);
             // 
             // mnuCheckHrs
             // 
@@ -253,6 +261,7 @@ namespace VelleRix
         private System.Windows.Forms.ToolStripMenuItem mnuTimetable;
         private System.Windows.Forms.ToolStripMenuItem mnuTeacherXs;
         private System.Windows.Forms.ToolStripMenuItem mnuClassXs;
+        private System.Windows.Forms.ToolStripMenuItem mnuDistrHrs;
         private System.Windows.Forms.ToolStripMenuItem mnuCheckHrs;
         private System.Windows.Forms.ToolStripMenuItem mnuReports;
         private System.Windows.Forms.ToolStripMenuItem mnuReportsAll;

@@ -90,6 +90,10 @@ namespace VelleRix
         {
             Open_Form("frmClassXs", () => new frmClassXs());
         }
+        private void MnuDistrHrs_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmDistrHrs", () => new frmDistrHrs());
+        }
         private void MnuCheckHrs_Click(object sender, EventArgs e)
         {
             Open_Form("frmCheckHrs", () => new frmCheckHrs());

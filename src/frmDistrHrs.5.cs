@@ -631,5 +631,522 @@ namespace VelleRix
                 #endregion 3 Move & Swap
             }
         }
+        /// <summary>
+        /// Places both hours of a 2-hour course group: two rounds of Fit_M_02H_B. The first round
+        /// finds every day open, the second finds the first hour's day and the days beside it
+        /// closed, so the two hours land on days with a day between them.
+        /// </summary>
+        void Fit_M_02H(Cls00_Teacher pcTeacher, Cls00_TeacherCG pcTeacherCG, int[] piDFixs)
+        {
+            for (int iHrCount = 0; iHrCount < 2; iHrCount++)
+                Fit_M_02H_B(pcTeacher, pcTeacherCG, piDFixs);
+        }
+        /// <summary>
+        /// Places one more hour of a 2-hour course group, with the passes and checks of Fit_M_01H.
+        /// Days that hold the course group, and the days next to them, are not tried: the rule
+        /// that BConditions_Pass keeps when a 2-hour lesson is moved. Nothing is placed once the
+        /// allocated hours reach DecAHHRSB.
+        /// </summary>
+        void Fit_M_02H_B(Cls00_Teacher pcTeacher, Cls00_TeacherCG pcTeacherCG, int[] piDFixs)
+        {
+            #region Definitions
+            int iI, iH, iI_O, iH_O;
+            int iJ_O, iK_O, iL_O, iM_O, iN_O;
+            int iM1_O;
+            bool[] a1bDay_No = new bool[5];
+            // false = day (index) can take the hour
+            // true = CG is on day (index) or on the day before or after
+            #endregion Definitions
+
+            if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
+
+            for (int iDay = 0; iDay < 5; iDay++)
+            {
+                if (cAA_ABNUMB00.BExist_D(pcTeacherCG.StrADNUMB, pcTeacherCG.StrAENUMB, iDay) == false) continue;
+
+                a1bDay_No[iDay] = true;
+                if (iDay > 0) a1bDay_No[iDay - 1] = true;
+                if (iDay < 4) a1bDay_No[iDay + 1] = true;
+            }
+
+            for (int iTryCount = 0; iTryCount < 2; iTryCount++)
+            {
+                if (iTryCount == 0)
+                    iM1_O = 5;
+                else
+                    iM1_O = -1;
+
+                for (int i = 0; i < 5; i++)
+                {
+                    iI = pcTeacher.Get_aiDIs(i);
+                    if (a1bDay_No[iI]) continue;
+                    iH = 0;
+
+                    if (BFind_H(pcTeacher, iI, ref iH, 0, 0, iM1_O))
+                    {
+                        if (BNISD_OK(iI, pcTeacherCG.StrAENUMB, -1, -1))
+                        {
+                            Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iI, iH);
+                            return;
+                        }
+                        else continue;
+                    }
+                }
+                #region 3 Move
+                for (int i = 0; i < 5; i++)
+                {
+                    iI = pcTeacher.Get_aiDIs(i);
+                    if (a1bDay_No[iI]) continue;
+                    iH_O = iJ_O = iI_O = iH = -1;
+
+                    if (BReplace_H(pcTeacher, iI, ref iH, ref iI_O, ref iJ_O, -1, -1, iM1_O))
+                    {
+                        if (BNISD_OK(iI_O, iI, iH))
+                        {
+                            if (BNISD_OK(iI, pcTeacherCG.StrAENUMB, iI_O, iH))
+                            {
+                                Replace_H(iI, iH, iI_O, iJ_O);
+                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iI, iH);
+                                return;
+                            }
+                            else continue;
+                        }
+                        else continue;
+                    }
+                }
+                #endregion 3 Move
+
+                #region 4 Move
+                for (int i = 0; i < 5; i++)
+                {
+                    iI = pcTeacher.Get_aiDIs(i);
+                    if (a1bDay_No[iI]) continue;
+                    iH_O = iJ_O = iK_O = iL_O = iI_O = iH = -1;
+
+                    if (BReplace_HH(pcTeacher, iI, ref iH, ref iI_O, ref iJ_O, ref iK_O, ref iL_O, -1, -1, iM1_O))
+                    {
+                        if (BNISD_OK(iK_O, iI_O, iJ_O))
+                        {
+                            if (BNISD_OK(iI_O, iI, iH))
+                            {
+                                if (BNISD_OK(iI, pcTeacherCG.StrAENUMB, iI_O, iH))
+                                {
+                                    Replace_H(iI_O, iJ_O, iK_O, iL_O);
+                                    Replace_H(iI, iH, iI_O, iJ_O);
+                                    Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iI, iH);
+                                    return;
+                                }
+                                else continue;
+                            }
+                            else continue;
+                        }
+                        else continue;
+                    }
+                }
+                #endregion 4 Move
+
+                #region 5 Move
+                for (int i = 0; i < 5; i++)
+                {
+                    iI = pcTeacher.Get_aiDIs(i);
+                    if (a1bDay_No[iI]) continue;
+                    iH_O = iJ_O = iK_O = iL_O = iI_O = iH = iM_O = iN_O = -1;
+
+                    if (BReplace_HHH(pcTeacher, iI, ref iH, ref iI_O, ref iJ_O, ref iK_O, ref iL_O, ref iM_O, ref iN_O, -1, -1))
+                    {
+                        if (BNISD_OK(iM_O, iK_O, iL_O))
+                        {
+                            if (BNISD_OK(iK_O, iI_O, iJ_O))
+                            {
+                                if (BNISD_OK(iI_O, iI, iH))
+                                {
+                                    if (BNISD_OK(iI, pcTeacherCG.StrAENUMB, iI_O, iH))
+                                    {
+                                        Replace_H(iK_O, iL_O, iM_O, iN_O);
+                                        Replace_H(iI_O, iJ_O, iK_O, iL_O);
+                                        Replace_H(iI, iH, iI_O, iJ_O);
+                                        Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iI, iH);
+                                        return;
+                                    }
+                                    else continue;
+                                }
+                                else continue;
+                            }
+                            else continue;
+                        }
+                        else continue;
+                    }
+                }
+                #endregion 5 Move
+
+                #region 3 Move & Swap
+                for (int i = 0; i < 5; i++)
+                {
+                    iI = pcTeacher.Get_aiDIs(i);
+                    if (a1bDay_No[iI]) continue;
+                    iH_O = iJ_O = iK_O = iL_O = iI_O = iH = iM_O = iN_O = -1;
+
+                    if (BMoveHH(pcTeacher, iI, ref iH, ref iI_O, ref iJ_O, ref iL_O, ref iN_O))
+                    {
+                        if (iL_O < 0)
+                        {
+                            if (BNISD_OK(iI_O, iI, iH))
+                            {
+                                if (BNISD_OK(iI, pcTeacherCG.StrAENUMB, iI_O, iH))
+                                {
+                                    Replace_H(iI, iH, iI_O, iJ_O);
+                                    Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iI, iH);
+                                    return;
+                                }
+                                else continue;
+                            }
+                            else continue;
+                        }
+                        else
+                        {
+                            if (BNISD_OK(iI_O, iI, iH))
+                            {
+                                if (BNISD_OK(iI, pcTeacherCG.StrAENUMB, iI_O, iH))
+                                {
+                                    Replace_H(iI_O, iJ_O, iI_O, iL_O);
+                                    Replace_H(iI, iH, iI_O, iN_O);
+                                    Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iI, iH);
+                                    return;
+                                }
+                                else continue;
+                            }
+                            else continue;
+                        }
+                    }
+                }
+                #endregion 3 Move & Swap
+            }
+        }
+        /// <summary>
+        /// Places the 3 hours of the course group one a day, with the cascade of Fit_M_06H, and
+        /// returns as soon as the allocated hours reach DecAHHRSB. As there are fewer hours than
+        /// days, the days are tried in the teacher's aiDIs order, lightest first, and each step
+        /// passes the BNISD_OK checks, as in Fit_M_01H. Hours still missing after both passes go
+        /// beside a single lesson of the teacher through BFind_DHH, as in Fit_M_05H.
+        /// </summary>
+        private void Fit_M_03H(Cls00_Teacher pcTeacher, Cls00_TeacherCG pcTeacherCG, int[] piDFixs)
+        {
+            int iDay, iD = 0, iH = 0, iH2 = 0, iH3 = 0, iH4 = 0, iHrX2 = 0, iHr2X = 0;
+
+            bool[] a1bCG = new bool[5];
+            // false = CG is not on day (index)
+            // true = CG is on day (index)
+
+            int iMaxHour = Convert.ToInt32(cls_Static.StrDecrypt(ConfigurationManager.ConnectionStrings["iMaxHour"].ConnectionString));
+
+            Cls00_Hour cHour;
+
+            int iToHr, iHrT, iHrF;
+
+            for (iDay = 0; iDay < 5; iDay++)
+            {
+                for (int iHr2 = 0; iHr2 < iMaxHour; iHr2++)
+                {
+                    cHour = cAA_ABNUMB00.CGet_Hour(iDay, iHr2);
+
+                    if (cHour == null) continue;
+                    if (cHour.StrADNUMB.Length == 0) continue;
+                    if (cHour.StrAENUMB.Length == 0) continue;
+
+                    if (cHour.StrADNUMB == pcTeacherCG.StrADNUMB)
+                        if (cHour.StrAENUMB == pcTeacherCG.StrAENUMB)
+                        {
+                            a1bCG[iDay] = true;
+                            break;
+                        }
+                }
+            }
+
+            for (int iHrXy = 0; iHrXy < 2; iHrXy++)
+            {
+                if (iHrXy == 0)
+                    iToHr = 5;
+                else
+                    iToHr = -1;
+
+                iHr2X = iH4 = iHrX2 = iH3 = iH2 = iH = iD = -1;
+
+                for (int i = 0; i < 5; i++)
+                {
+                    iDay = pcTeacher.Get_aiDIs(i);
+
+                    if (a1bCG[iDay] == true) continue; // if lectr teaches on day
+
+                    if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
+
+                    // 0. find 1 free hr
+
+                    if (BFind_H(pcTeacher, iDay, ref iD, -1, -1, iToHr) == true)
+                        if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, -1, -1) == true)
+                        {
+                            Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                            a1bCG[iDay] = true;
+                            continue;
+                        }
+
+                    // 1. move 1 existing hr to accommodate
+
+                    if (BReplace_H(pcTeacher, iDay
+                        , ref iD, ref iH, ref iH2, -1, -1, -1) == true)
+                        if (BNISD_OK(iH, iDay, iD) == true)
+                            if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                            {
+                                Replace_H(iDay, iD, iH, iH2);
+
+                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                a1bCG[iDay] = true;
+                                continue;
+                            }
+
+                    // 2. move 2 existing hr's to accommodate
+
+                    if (BReplace_HH(pcTeacher, iDay,
+                        ref iD,
+                        ref iH,
+                        ref iH2,
+                        ref iH3,
+                        ref iHrX2, -1, -1, iToHr) == true)
+                        if (BNISD_OK(iH3, iH, iH2) == true)
+                            if (BNISD_OK(iH, iDay, iD) == true)
+                                if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                                {
+                                    Replace_H(iH, iH2, iH3, iHrX2);
+                                    Replace_H(iDay, iD, iH, iH2);
+
+                                    Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                    a1bCG[iDay] = true;
+                                    continue;
+                                }
+
+                    // 3. move 3 existing hr's to accommodate
+
+                    if (BReplace_HHH(pcTeacher, iDay,
+                        ref iD,
+                        ref iH,
+                        ref iH2,
+                        ref iH3,
+                        ref iHrX2,
+                        ref iH4,
+                        ref iHr2X, -1, -1) == true)
+                        if (BNISD_OK(iH4, iH3, iHrX2) == true)
+                            if (BNISD_OK(iH3, iH, iH2) == true)
+                                if (BNISD_OK(iH, iDay, iD) == true)
+                                    if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                                    {
+                                        Replace_H(iH3, iHrX2, iH4, iHr2X);
+                                        Replace_H(iH, iH2, iH3, iHrX2);
+                                        Replace_H(iDay, iD, iH, iH2);
+
+                                        Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                        a1bCG[iDay] = true;
+                                        continue;
+                                    }
+
+                    // 4. move 2 existing hr's of same teacher 
+
+                    if (BMoveHH(pcTeacher, iDay
+                        , ref iD, ref iH, ref iH2, ref iHrX2, ref iHr2X) == true)
+                        if (BNISD_OK(iH, iDay, iD) == true)
+                            if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                            {
+                                if (iHrX2 == -1)
+                                    Replace_H(iDay, iD, iH, iH2); // from m to here
+                                else
+                                {
+                                    Replace_H(iH, iH2, iH, iHrX2); // from m to there
+                                    Replace_H(iDay, iD, iH, iHr2X); // from here to m
+                                }
+
+                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                a1bCG[iDay] = true;
+                                continue;
+                            }
+                }
+            }
+
+            for (iDay = 0; iDay < 5; iDay++)
+            {
+                if (a1bCG[iDay] == true) continue;
+
+                if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
+
+                iHrF = iHrT = iD = -1;
+
+                if (BFind_DHH(pcTeacher, ref iD, ref iH, ref iHrT, ref iHrF) == false) continue;
+
+                if (iHrT >= 0)
+                    Replace_H(iD, iHrT, iD, iHrF);
+
+                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iD, iH);
+            }
+        }
+        /// <summary>
+        /// Places the 4 hours of the course group one a day, with the cascade of Fit_M_06H, and
+        /// returns as soon as the allocated hours reach DecAHHRSB. As there are fewer hours than
+        /// days, the days are tried in the teacher's aiDIs order, lightest first, and each step
+        /// passes the BNISD_OK checks, as in Fit_M_01H. Hours still missing after both passes go
+        /// beside a single lesson of the teacher through BFind_DHH, as in Fit_M_05H.
+        /// </summary>
+        private void Fit_M_04H(Cls00_Teacher pcTeacher, Cls00_TeacherCG pcTeacherCG, int[] piDFixs)
+        {
+            int iDay, iD = 0, iH = 0, iH2 = 0, iH3 = 0, iH4 = 0, iHrX2 = 0, iHr2X = 0;
+
+            bool[] a1bCG = new bool[5];
+            // false = CG is not on day (index)
+            // true = CG is on day (index)
+
+            int iMaxHour = Convert.ToInt32(cls_Static.StrDecrypt(ConfigurationManager.ConnectionStrings["iMaxHour"].ConnectionString));
+
+            Cls00_Hour cHour;
+
+            int iToHr, iHrT, iHrF;
+
+            for (iDay = 0; iDay < 5; iDay++)
+            {
+                for (int iHr2 = 0; iHr2 < iMaxHour; iHr2++)
+                {
+                    cHour = cAA_ABNUMB00.CGet_Hour(iDay, iHr2);
+
+                    if (cHour == null) continue;
+                    if (cHour.StrADNUMB.Length == 0) continue;
+                    if (cHour.StrAENUMB.Length == 0) continue;
+
+                    if (cHour.StrADNUMB == pcTeacherCG.StrADNUMB)
+                        if (cHour.StrAENUMB == pcTeacherCG.StrAENUMB)
+                        {
+                            a1bCG[iDay] = true;
+                            break;
+                        }
+                }
+            }
+
+            for (int iHrXy = 0; iHrXy < 2; iHrXy++)
+            {
+                if (iHrXy == 0)
+                    iToHr = 5;
+                else
+                    iToHr = -1;
+
+                iHr2X = iH4 = iHrX2 = iH3 = iH2 = iH = iD = -1;
+
+                for (int i = 0; i < 5; i++)
+                {
+                    iDay = pcTeacher.Get_aiDIs(i);
+
+                    if (a1bCG[iDay] == true) continue; // if lectr teaches on day
+
+                    if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
+
+                    // 0. find 1 free hr
+
+                    if (BFind_H(pcTeacher, iDay, ref iD, -1, -1, iToHr) == true)
+                        if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, -1, -1) == true)
+                        {
+                            Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                            a1bCG[iDay] = true;
+                            continue;
+                        }
+
+                    // 1. move 1 existing hr to accommodate
+
+                    if (BReplace_H(pcTeacher, iDay
+                        , ref iD, ref iH, ref iH2, -1, -1, -1) == true)
+                        if (BNISD_OK(iH, iDay, iD) == true)
+                            if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                            {
+                                Replace_H(iDay, iD, iH, iH2);
+
+                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                a1bCG[iDay] = true;
+                                continue;
+                            }
+
+                    // 2. move 2 existing hr's to accommodate
+
+                    if (BReplace_HH(pcTeacher, iDay,
+                        ref iD,
+                        ref iH,
+                        ref iH2,
+                        ref iH3,
+                        ref iHrX2, -1, -1, iToHr) == true)
+                        if (BNISD_OK(iH3, iH, iH2) == true)
+                            if (BNISD_OK(iH, iDay, iD) == true)
+                                if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                                {
+                                    Replace_H(iH, iH2, iH3, iHrX2);
+                                    Replace_H(iDay, iD, iH, iH2);
+
+                                    Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                    a1bCG[iDay] = true;
+                                    continue;
+                                }
+
+                    // 3. move 3 existing hr's to accommodate
+
+                    if (BReplace_HHH(pcTeacher, iDay,
+                        ref iD,
+                        ref iH,
+                        ref iH2,
+                        ref iH3,
+                        ref iHrX2,
+                        ref iH4,
+                        ref iHr2X, -1, -1) == true)
+                        if (BNISD_OK(iH4, iH3, iHrX2) == true)
+                            if (BNISD_OK(iH3, iH, iH2) == true)
+                                if (BNISD_OK(iH, iDay, iD) == true)
+                                    if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                                    {
+                                        Replace_H(iH3, iHrX2, iH4, iHr2X);
+                                        Replace_H(iH, iH2, iH3, iHrX2);
+                                        Replace_H(iDay, iD, iH, iH2);
+
+                                        Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                        a1bCG[iDay] = true;
+                                        continue;
+                                    }
+
+                    // 4. move 2 existing hr's of same teacher 
+
+                    if (BMoveHH(pcTeacher, iDay
+                        , ref iD, ref iH, ref iH2, ref iHrX2, ref iHr2X) == true)
+                        if (BNISD_OK(iH, iDay, iD) == true)
+                            if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
+                            {
+                                if (iHrX2 == -1)
+                                    Replace_H(iDay, iD, iH, iH2); // from m to here
+                                else
+                                {
+                                    Replace_H(iH, iH2, iH, iHrX2); // from m to there
+                                    Replace_H(iDay, iD, iH, iHr2X); // from here to m
+                                }
+
+                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
+                                a1bCG[iDay] = true;
+                                continue;
+                            }
+                }
+            }
+
+            for (iDay = 0; iDay < 5; iDay++)
+            {
+                if (a1bCG[iDay] == true) continue;
+
+                if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
+
+                iHrF = iHrT = iD = -1;
+
+                if (BFind_DHH(pcTeacher, ref iD, ref iH, ref iHrT, ref iHrF) == false) continue;
+
+                if (iHrT >= 0)
+                    Replace_H(iD, iHrT, iD, iHrF);
+
+                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iD, iH);
+            }
+        }
     }
 }

@@ -74,7 +74,7 @@ namespace VelleRix
                         BDayEmp = true;
                         for (int i = 0; i < iMaxHr; i++)
                         {
-                            if (cAA_ABNUMB00.CGet_Hour(k, i).StrAENUMB == cAA_ABNUMB00.CGet_Hour(k, jj).StrAENUMB) BDayEmp = false;
+                            if (cAA_ABNUMB00.CGet_Hour(k, i).StrAENUMB == cAA_ABNUMB00.CGet_Hour(piDay, jj).StrAENUMB) BDayEmp = false;
                         }
                         if (!BDayEmp) continue;
                         if (cAA_ABNUMB00.Get_sXs(k, t) == "X") continue;

@@ -251,6 +251,8 @@ namespace VelleRix
             a2cCXs = new Cls00_HourXs[5, iHourNo];
             for (int iRow = 0; iRow < 5; iRow++) { for (int iCol = 0; iCol < iHourNo; iCol++) { a2cCXs[iRow, iCol] = new Cls00_HourXs(); } }
             Fill_Class00();
+            int iAANUMB_First00 = -1;
+            Fill_AANUMBs(ref iAANUMB_First00);
             bNACT00 = false;
             // The flag is cleared before this, so checking the first visible level runs its
             // handler and fills the groups. If no level is visible, nothing gets selected.
