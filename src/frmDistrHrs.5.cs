@@ -823,11 +823,11 @@ namespace VelleRix
             }
         }
         /// <summary>
-        /// Places the 3 hours of the course group one a day, with the cascade of Fit_M_06H, and
-        /// returns as soon as the allocated hours reach DecAHHRSB. As there are fewer hours than
-        /// days, the days are tried in the teacher's aiDIs order, lightest first, and each step
-        /// passes the BNISD_OK checks, as in Fit_M_01H. Hours still missing after both passes go
-        /// beside a single lesson of the teacher through BFind_DHH, as in Fit_M_05H.
+        /// Places the 3 hours (4 for Fit_M_04H) of the course group one a day, with the cascade of
+        /// Fit_M_06H, and returns as soon as the allocated hours reach DecAHHRSB. As there are
+        /// fewer hours than days, the days are tried in the teacher's aiDIs order, lightest first,
+        /// and each step passes the BNISD_OK checks, as in Fit_M_01H. Hours still missing after
+        /// both passes go beside a single lesson of the teacher through BFind_DHH, as in Fit_M_05H.
         /// </summary>
         private void Fit_M_03H(Cls00_Teacher pcTeacher, Cls00_TeacherCG pcTeacherCG, int[] piDFixs)
         {
@@ -986,167 +986,12 @@ namespace VelleRix
             }
         }
         /// <summary>
-        /// Places the 4 hours of the course group one a day, with the cascade of Fit_M_06H, and
-        /// returns as soon as the allocated hours reach DecAHHRSB. As there are fewer hours than
-        /// days, the days are tried in the teacher's aiDIs order, lightest first, and each step
-        /// passes the BNISD_OK checks, as in Fit_M_01H. Hours still missing after both passes go
-        /// beside a single lesson of the teacher through BFind_DHH, as in Fit_M_05H.
+        /// Places the 4 hours of the course group one a day: the steps of Fit_M_03H, which stop as
+        /// soon as the allocated hours reach DecAHHRSB.
         /// </summary>
         private void Fit_M_04H(Cls00_Teacher pcTeacher, Cls00_TeacherCG pcTeacherCG, int[] piDFixs)
         {
-            int iDay, iD = 0, iH = 0, iH2 = 0, iH3 = 0, iH4 = 0, iHrX2 = 0, iHr2X = 0;
-
-            bool[] a1bCG = new bool[5];
-            // false = CG is not on day (index)
-            // true = CG is on day (index)
-
-            int iMaxHour = Convert.ToInt32(cls_Static.StrDecrypt(ConfigurationManager.ConnectionStrings["iMaxHour"].ConnectionString));
-
-            Cls00_Hour cHour;
-
-            int iToHr, iHrT, iHrF;
-
-            for (iDay = 0; iDay < 5; iDay++)
-            {
-                for (int iHr2 = 0; iHr2 < iMaxHour; iHr2++)
-                {
-                    cHour = cAA_ABNUMB00.CGet_Hour(iDay, iHr2);
-
-                    if (cHour == null) continue;
-                    if (cHour.StrADNUMB.Length == 0) continue;
-                    if (cHour.StrAENUMB.Length == 0) continue;
-
-                    if (cHour.StrADNUMB == pcTeacherCG.StrADNUMB)
-                        if (cHour.StrAENUMB == pcTeacherCG.StrAENUMB)
-                        {
-                            a1bCG[iDay] = true;
-                            break;
-                        }
-                }
-            }
-
-            for (int iHrXy = 0; iHrXy < 2; iHrXy++)
-            {
-                if (iHrXy == 0)
-                    iToHr = 5;
-                else
-                    iToHr = -1;
-
-                iHr2X = iH4 = iHrX2 = iH3 = iH2 = iH = iD = -1;
-
-                for (int i = 0; i < 5; i++)
-                {
-                    iDay = pcTeacher.Get_aiDIs(i);
-
-                    if (a1bCG[iDay] == true) continue; // if lectr teaches on day
-
-                    if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
-
-                    // 0. find 1 free hr
-
-                    if (BFind_H(pcTeacher, iDay, ref iD, -1, -1, iToHr) == true)
-                        if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, -1, -1) == true)
-                        {
-                            Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
-                            a1bCG[iDay] = true;
-                            continue;
-                        }
-
-                    // 1. move 1 existing hr to accommodate
-
-                    if (BReplace_H(pcTeacher, iDay
-                        , ref iD, ref iH, ref iH2, -1, -1, -1) == true)
-                        if (BNISD_OK(iH, iDay, iD) == true)
-                            if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
-                            {
-                                Replace_H(iDay, iD, iH, iH2);
-
-                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
-                                a1bCG[iDay] = true;
-                                continue;
-                            }
-
-                    // 2. move 2 existing hr's to accommodate
-
-                    if (BReplace_HH(pcTeacher, iDay,
-                        ref iD,
-                        ref iH,
-                        ref iH2,
-                        ref iH3,
-                        ref iHrX2, -1, -1, iToHr) == true)
-                        if (BNISD_OK(iH3, iH, iH2) == true)
-                            if (BNISD_OK(iH, iDay, iD) == true)
-                                if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
-                                {
-                                    Replace_H(iH, iH2, iH3, iHrX2);
-                                    Replace_H(iDay, iD, iH, iH2);
-
-                                    Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
-                                    a1bCG[iDay] = true;
-                                    continue;
-                                }
-
-                    // 3. move 3 existing hr's to accommodate
-
-                    if (BReplace_HHH(pcTeacher, iDay,
-                        ref iD,
-                        ref iH,
-                        ref iH2,
-                        ref iH3,
-                        ref iHrX2,
-                        ref iH4,
-                        ref iHr2X, -1, -1) == true)
-                        if (BNISD_OK(iH4, iH3, iHrX2) == true)
-                            if (BNISD_OK(iH3, iH, iH2) == true)
-                                if (BNISD_OK(iH, iDay, iD) == true)
-                                    if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
-                                    {
-                                        Replace_H(iH3, iHrX2, iH4, iHr2X);
-                                        Replace_H(iH, iH2, iH3, iHrX2);
-                                        Replace_H(iDay, iD, iH, iH2);
-
-                                        Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
-                                        a1bCG[iDay] = true;
-                                        continue;
-                                    }
-
-                    // 4. move 2 existing hr's of same teacher 
-
-                    if (BMoveHH(pcTeacher, iDay
-                        , ref iD, ref iH, ref iH2, ref iHrX2, ref iHr2X) == true)
-                        if (BNISD_OK(iH, iDay, iD) == true)
-                            if (BNISD_OK(iDay, pcTeacherCG.StrAENUMB, iH, iD) == true)
-                            {
-                                if (iHrX2 == -1)
-                                    Replace_H(iDay, iD, iH, iH2); // from m to here
-                                else
-                                {
-                                    Replace_H(iH, iH2, iH, iHrX2); // from m to there
-                                    Replace_H(iDay, iD, iH, iHr2X); // from here to m
-                                }
-
-                                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iDay, iD);
-                                a1bCG[iDay] = true;
-                                continue;
-                            }
-                }
-            }
-
-            for (iDay = 0; iDay < 5; iDay++)
-            {
-                if (a1bCG[iDay] == true) continue;
-
-                if (pcTeacherCG.DecAHHRSB == pcTeacherCG.DecHrsAllocated) return; // distribution of hr's complete
-
-                iHrF = iHrT = iD = -1;
-
-                if (BFind_DHH(pcTeacher, ref iD, ref iH, ref iHrT, ref iHrF) == false) continue;
-
-                if (iHrT >= 0)
-                    Replace_H(iD, iHrT, iD, iHrF);
-
-                Fill_cHour(pcTeacher, pcTeacherCG, piDFixs, iD, iH);
-            }
+            Fit_M_03H(pcTeacher, pcTeacherCG, piDFixs);
         }
     }
 }

@@ -5,22 +5,25 @@ using Microsoft.Reporting.WinForms;
 namespace VelleRix
 {
     /// <summary>
-    /// Shows one embedded report (an .rdlc resource such as "VelleRix.rptClasSched.rdlc") with one
-    /// data set and its parameters. The report is handed to the viewer when the window loads.
+    /// Shows one embedded report (an .rdlc resource such as "VelleRix.rptClasSched.rdlc") with its
+    /// data set(s) and its parameters. The report is handed to the viewer when the window loads.
     /// </summary>
     public partial class frmReport : Form
     {
-        private readonly string sDataSetName;
         private readonly string sRdlcResource;
-        private readonly object oData;
+        private readonly ReportDataSource[] aDataSources;
         private readonly ReportParameter[] aParameters;
 
         public frmReport(string dataSetName, string rdlcResource, object data, ReportParameter[] parameters)
+            : this(rdlcResource, parameters, new ReportDataSource(dataSetName, data))
+        {
+        }
+
+        protected frmReport(string rdlcResource, ReportParameter[] parameters, params ReportDataSource[] dataSources)
         {
             InitializeComponent();
-            sDataSetName = dataSetName;
             sRdlcResource = rdlcResource;
-            oData = data;
+            aDataSources = dataSources;
             aParameters = parameters;
         }
 
@@ -28,7 +31,10 @@ namespace VelleRix
         {
             rptViewer.LocalReport.ReportEmbeddedResource = sRdlcResource;
             rptViewer.LocalReport.DataSources.Clear();
-            rptViewer.LocalReport.DataSources.Add(new ReportDataSource(sDataSetName, oData));
+            foreach (ReportDataSource oDataSource in aDataSources)
+            {
+                rptViewer.LocalReport.DataSources.Add(oDataSource);
+            }
             if (aParameters != null)
             {
                 rptViewer.LocalReport.SetParameters(aParameters);

@@ -39,14 +39,9 @@ namespace System.Data.SqlClient
         /// </summary>
         public void Open()
         {
-            string sPath = null;
-            foreach (string part in ConnectionString.Split(';'))
-            {
-                int i = part.IndexOf('=');
-                if (i > 0 && part.Substring(0, i).Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    sPath = Path.GetFullPath(part.Substring(i + 1).Trim().Replace('\\', Path.DirectorySeparatorChar));
-            }
-            if (sPath == null || !File.Exists(sPath))
+            // "Data Source=" is read as for the OleDb stand-in: a path from the current directory.
+            string sPath = System.Data.OleDb.OleDbConnection.DataSourcePath(ConnectionString);
+            if (!File.Exists(sPath))
                 throw new InvalidOperationException("Cannot open database \"" + sPath + "\" requested by the login. The login failed.");
             cn = new SqliteConnection("Data Source=" + sPath + ";Version=3;Default Timeout=30");
             cn.Open();
