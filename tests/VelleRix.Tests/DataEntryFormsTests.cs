@@ -8,7 +8,6 @@ namespace VelleRix.Tests
     /// <summary>Subjects (frmCourses), class sections (frmClasGroups) and floors (frmFloors), opened from the main window's menu.</summary>
     public class DataEntryFormsTests : IDisposable
     {
-        private MdiMain main;
 
         public DataEntryFormsTests()
         {
@@ -21,19 +20,11 @@ namespace VelleRix.Tests
         }
 
         /// <summary>Opens the form from the Data menu, closing an open one first so that it loads again.</summary>
-        private Form Open(string item, string name)
+        private static Form Open(string item, string name)
         {
-            if (main == null)
-            {
-                main = new MdiMain();
-                main.Show();
-                Application.DoEvents();
-            }
             foreach (Form f in Ui.Open(name))
                 f.Close();
-            Ui.MenuItem(main, item).PerformClick();
-            Application.DoEvents();
-            return Ui.Open(name).Single();
+            return Ui.OpenFromMenu(item, name);
         }
 
         private static void Type(DataGridView g, int row, int col, string text)

@@ -59,16 +59,6 @@ namespace VelleRix.Tests
             }
         }
 
-        private static Form Open()
-        {
-            MdiMain main = new MdiMain();
-            main.Show();
-            Application.DoEvents();
-            Ui.MenuItem(main, "mnuDistrHrs").PerformClick();
-            Application.DoEvents();
-            return Ui.Open("frmDistrHrs").Single();
-        }
-
         /// <summary>Required and allocated hours of each row of the teachers' list, as "5/5".</summary>
         private static string[] Hours(Form f)
         {
@@ -106,7 +96,7 @@ namespace VelleRix.Tests
         public void Go_places_every_hour_of_1_to_5_hour_subjects_in_free_slots_on_separate_days_and_save_writes_them()
         {
             SchoolData();
-            Form f = Open();
+            Form f = Ui.OpenFromMenu("mnuDistrHrs", "frmDistrHrs");
             Assert.True(Ui.Find<RadioButton>(f, "rdClas_01").Checked);
             Assert.Equal(new[] { "5/", "4/", "3/", "2/", "1/" }, Hours(f));
             Ui.Click(f, "butGo00");
@@ -142,7 +132,7 @@ namespace VelleRix.Tests
         public void Clear_keeps_a_locked_lesson_and_Go_places_the_rest_around_it_with_the_two_hour_rule()
         {
             SchoolData();
-            Form f = Open();
+            Form f = Ui.OpenFromMenu("mnuDistrHrs", "frmDistrHrs");
             Ui.Click(f, "butGo00");
             Ui.Answer(() => Ui.Click(f, "butSave"));
             string[] art = Saved().Where(r => r[6] == No(4)).OrderBy(r => r[3]).First();
@@ -189,7 +179,7 @@ namespace VelleRix.Tests
                 for (int h = 0; h < 7; h++)
                     if (d > 0 || h < 6) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(3), d.ToString(), h.ToString());
 
-            Form f = Open();
+            Form f = Ui.OpenFromMenu("mnuDistrHrs", "frmDistrHrs");
             Ui.Find<RadioButton>(f, "rdClas_02").Checked = true;
             Ui.Click(f, "butGo00");
             Assert.Equal(new[] { "10/10", "2/2", "1/1" }, Hours(f));
@@ -205,7 +195,7 @@ namespace VelleRix.Tests
             SchoolData();
             TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB,AOLOCK) VALUES ('F','01','00','0','3',?,?,'')", No(1), No(1));
             TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB,AOLOCK) VALUES ('F','01','01','2','0',?,?,'')", No(3), No(5));
-            Form f = Open();
+            Form f = Ui.OpenFromMenu("mnuDistrHrs", "frmDistrHrs");
             Ui.Click(f, "btnPrint");
             Form report = Ui.Open("frmReport").Single();
             Assert.Equal("عربي - فرنسي", Ui.Find<ListView>(report, "lvParameters").Items["psELAN_D"].SubItems[1].Text);

@@ -22,19 +22,6 @@ namespace VelleRix.Tests
             Ui.CloseAll();
         }
 
-        private static Form Open(string menuItem, string formName, MdiMain main = null)
-        {
-            if (main == null)
-            {
-                main = new MdiMain();
-                main.Show();
-                Application.DoEvents();
-            }
-            Ui.MenuItem(main, menuItem).PerformClick();
-            Application.DoEvents();
-            return Ui.Open(formName).Single();
-        }
-
         private static void Subjects()
         {
             TestDb.Sql("INSERT INTO CSAEPT (AENUMB,AENAME,AESHRT,AEPRIO) VALUES ('01','Maths','MA','001')");
@@ -63,11 +50,6 @@ namespace VelleRix.Tests
             return Ui.Open(name).Last();
         }
 
-        private static string Param(Form report, string name)
-        {
-            return Ui.Find<ListView>(report, "lvParameters").Items[name].SubItems[1].Text;
-        }
-
         private static DataTable Rows(Form report, string dataSet)
         {
             return (DataTable)Ui.Find<DataGridView>(report, "dgv_" + dataSet).DataSource;
@@ -83,7 +65,7 @@ namespace VelleRix.Tests
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','NUR','00')");
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG1','00')");
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG1','01')");
-            Form f = Open("mnuClasCrsHrs", "frmClasCrsHrs");
+            Form f = Ui.OpenFromMenu("mnuClasCrsHrs", "frmClasCrsHrs");
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             Assert.Equal("French|2", Cells(grid, 0));
 
@@ -102,9 +84,9 @@ namespace VelleRix.Tests
 
             Ui.Click(f, "btnPrint");
             Form report = Report("frmReport");
-            Assert.Equal(new[] { "Nursery", "KG 1", "" }, new[] { "psAANAME00", "psAANAME01", "psAANAME02" }.Select(p => Param(report, p)));
-            Assert.Equal(new[] { "2", "12", "14" }, new[] { "psAFHRSB00_TTL", "psAFHRSB01_TTL", "psAFHRSB_TTL" }.Select(p => Param(report, p)));
-            Assert.Equal(new[] { "1", "2", "26" }, new[] { "psABNUMB00_TTL", "psABNUMB01_TTL", "psTH00_TTL" }.Select(p => Param(report, p)));
+            Assert.Equal(new[] { "Nursery", "KG 1", "" }, new[] { "psAANAME00", "psAANAME01", "psAANAME02" }.Select(p => Ui.Param(report, p)));
+            Assert.Equal(new[] { "2", "12", "14" }, new[] { "psAFHRSB00_TTL", "psAFHRSB01_TTL", "psAFHRSB_TTL" }.Select(p => Ui.Param(report, p)));
+            Assert.Equal(new[] { "1", "2", "26" }, new[] { "psABNUMB00_TTL", "psABNUMB01_TTL", "psTH00_TTL" }.Select(p => Ui.Param(report, p)));
             DataTable rows = Rows(report, "DataSet1");
             Assert.Equal(new[] { "Maths||5|5", "French|2|4|6", "Science||3|3" },
                 rows.Rows.Cast<DataRow>().Select(r => r["StrAENAME"] + "|" + r["StrAFHRSB00"] + "|" + r["StrAFHRSB01"] + "|" + r["StrAFHRSB_TTL"]));
@@ -117,7 +99,7 @@ namespace VelleRix.Tests
             TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','NUR','01','5','001')");
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','NUR','00','01','5')");
             TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB) VALUES ('F','NUR','00','0','0','0000000001','01')");
-            Form f = Open("mnuClasCrsHrs", "frmClasCrsHrs");
+            Form f = Ui.OpenFromMenu("mnuClasCrsHrs", "frmClasCrsHrs");
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             Type(grid, 0, 1, "0");
             Ui.Answer(() => Ui.Click(f, "butSave"), DialogResult.Cancel);
@@ -159,11 +141,11 @@ namespace VelleRix.Tests
         public void Teachers_timetables_print_each_lesson_in_its_day_and_period_in_both_modes_and_reports()
         {
             Timetable();
-            Form f = Open("mnuTeachersWSWH", "frmTeachersSel");
+            Form f = Ui.OpenFromMenu("mnuTeachersWSWH", "frmTeachersSel");
             Tick(f, "Amal Haddad");
             Ui.Click(f, "butPrint00");
             Form report = Report("frmReportSub");
-            Assert.Equal("Friday", Param(report, "psFriday"));
+            Assert.Equal("Friday", Ui.Param(report, "psFriday"));
             DataRow head = Rows(report, "DataSet1").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "Amal Haddad", "MA     ساعات التعليم  2", " فرنسي   |  G1  A" }, new[] { head["StrAA_ABNAME"], head["StrAENAME"], head["StrAA_ABNAMEs"] });
             DataRow[] periods = Rows(report, "DataSet2").Rows.Cast<DataRow>().ToArray();
@@ -179,9 +161,8 @@ namespace VelleRix.Tests
             Assert.Equal(new object[] { "Maths", "G1 A فرنسي", "Maths", "" },
                 new[] { row["StrAENAME_D0_H1"], row["StrADNAME_D0_H1"], row["StrAENAME_D3_H0"], row["StrAENAME_D2_H2"] });
 
-            MdiMain main = (MdiMain)f.MdiParent;
             f.Close();
-            f = Open("mnuTeachersWSH", "frmTeachersSel", main);
+            f = Ui.OpenFromMenu("mnuTeachersWSH", "frmTeachersSel");
             Tick(f, "Amal Haddad");
             Tick(f, "Bilal Saad");
             Ui.Find<CheckBox>(f, "chkInclXs00").Checked = true;

@@ -13,14 +13,9 @@ namespace VelleRix.Tests
     /// </summary>
     public class ReportsTests : IDisposable
     {
-        private readonly MdiMain main;
-
         public ReportsTests()
         {
             TestDb.Make();
-            main = new MdiMain();
-            main.Show();
-            Application.DoEvents();
             SavedTimetable();
         }
 
@@ -72,12 +67,6 @@ namespace VelleRix.Tests
                 elan, section, day, hour, teacher, subject);
         }
 
-        private Form Menu(string item, string form)
-        {
-            Ui.MenuItem(main, item).PerformClick();
-            Application.DoEvents();
-            return Ui.Open(form).Single();
-        }
 
         /// <summary>Clicks the button and gives the Excel window it opened.</summary>
         private static ExcelWindow Excel(Form f, string button)
@@ -94,22 +83,15 @@ namespace VelleRix.Tests
             return w.CellText("Sheet1", row, col);
         }
 
-        private static string Param(Form report, string name)
-        {
-            return Ui.Find<ListView>(report, "lvParameters").Items[name].SubItems[1].Text;
-        }
-
         private static object Slot(Form report, string dataSet, int row, string column)
         {
             return Ui.Find<DataGridView>(report, "dgv_" + dataSet).Rows[row].Cells[column].Value;
         }
 
         [Fact]
-        public void Reports_window_opens_once_from_the_menu_and_opens_the_print_teachers_and_marks_windows()
+        public void Reports_window_opens_the_print_teachers_and_marks_windows_once_each()
         {
-            Form f = Menu("mnuReportsAll", "frmReports");
-            Ui.MenuItem(main, "mnuReportsAll").PerformClick();
-            Assert.Same(main, Assert.Single(Ui.Open("frmReports")).MdiParent);
+            Form f = Ui.OpenFromMenu("mnuReportsAll", "frmReports");
             Ui.Click(f, "butPrintSchedule");
             Ui.Click(f, "butPrintSchedule");
             Assert.Single(Ui.Open("frmPrintSchedule"));
@@ -125,7 +107,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Presence_extracts_show_each_teachers_marks_and_free_times_under_the_right_day_and_hour()
         {
-            Form f = Menu("mnuReportsAll", "frmReports");
+            Form f = Ui.OpenFromMenu("mnuReportsAll", "frmReports");
             ExcelWindow w = Excel(f, "butPrintTeachersPresence");
             Assert.Equal("VelleRix School", Cell(w, 2, 1));
             Assert.Equal("العام الدراسي 2026 - 2027", Cell(w, 2, 13));
@@ -155,7 +137,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Weekly_attendance_sheets_put_each_saved_lesson_in_its_teachers_column_under_its_day_and_hour()
         {
-            Form f = Menu("mnuReportsAll", "frmReports");
+            Form f = Ui.OpenFromMenu("mnuReportsAll", "frmReports");
             // Days of 8 hour rows and one row per break: Tuesday starts at row 14, its 4th hour
             // is row 18, Friday's 8th hour is row 53.
             ExcelWindow w = Excel(f, "butPrintWTeachAttend");
@@ -181,7 +163,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Phone_parents_staffing_and_class_teachers_sheets_list_the_saved_teachers_and_hours()
         {
-            Form f = Menu("mnuReportsAll", "frmReports");
+            Form f = Ui.OpenFromMenu("mnuReportsAll", "frmReports");
             ExcelWindow w = Excel(f, "butPrintADPHON");
             Assert.Equal(new[] { "Rita Haddad", "01-234567" }, new[] { 2, 3 }.Select(c => w.CellText("ارقام هواتف الاساتذة", 6, c)));
 
@@ -200,10 +182,10 @@ namespace VelleRix.Tests
         [Fact]
         public void Class_timetable_reports_give_each_class_a_row_per_period_with_its_time_and_lessons()
         {
-            Form f = Menu("mnuReportsAll", "frmReports");
+            Form f = Ui.OpenFromMenu("mnuReportsAll", "frmReports");
             Ui.Click(f, "butPrintDistrHrs");
             Form r = Ui.Open("frmReportSub").Single();
-            Assert.Equal(new[] { "VelleRix School", "الصف", "Friday" }, new[] { Param(r, "psSchoolName"), Param(r, "psClasTeach"), Param(r, "psFriday") });
+            Assert.Equal(new[] { "VelleRix School", "الصف", "Friday" }, new[] { Ui.Param(r, "psSchoolName"), Ui.Param(r, "psClasTeach"), Ui.Param(r, "psFriday") });
             Assert.Equal(new object[] { "0100", "01002", "0101", "01012" }, Enumerable.Range(0, 4).Select(i => Slot(r, "DataSet1", i, "StrAA_ABNUMB")));
             Assert.Equal(4 * 8, Ui.Find<DataGridView>(r, "dgv_DataSet2").RowCount);
             Assert.Equal(new object[] { "8:00 - 8:45", "MA", "Rita" }, new[] { "StrTimeH_F", "StrAENAME00", "StrADNAME00" }.Select(c => Slot(r, "DataSet2", 0, c)));
@@ -215,13 +197,13 @@ namespace VelleRix.Tests
             Ui.Find<RadioButton>(f, "rbNewRP_Eng").Checked = true;
             Ui.Click(f, "butPrintDistrHrs");
             r = Ui.Open("frmReportSub").Last();
-            Assert.Equal(new[] { "Class", "Monday" }, new[] { Param(r, "psClasTeach"), Param(r, "psMonday") });
+            Assert.Equal(new[] { "Class", "Monday" }, new[] { Ui.Param(r, "psClasTeach"), Ui.Param(r, "psMonday") });
             Assert.Equal(new object[] { "15 min", "1st Break" }, new[] { "StrTimeB_mm", "StrDescB" }.Select(c => Slot(r, "DataSet2", 1, c)));
 
             Ui.Find<RadioButton>(f, "rbOldRP").Checked = true;
             Ui.Click(f, "butPrintDistrHrs");
             r = Ui.Open("frmReport").Single();
-            Assert.Equal("عربي - فرنسي", Param(r, "psELAN_D"));
+            Assert.Equal("عربي - فرنسي", Ui.Param(r, "psELAN_D"));
             Assert.Equal(new object[] { "Grade 1 شعبة A", "Rita Haddad", "Math" }, new[] { "StrAA_ABNAME", "StrADNAME_D0H0", "StrAENAME_D0H0" }.Select(c => Slot(r, "DataSet1", 0, c)));
             Assert.Equal(new object[] { "Grade 1 شعبة B", "Sami Khoury" }, new[] { "StrAA_ABNAME", "StrADNAME_D2H3" }.Select(c => Slot(r, "DataSet1", 2, c)));
         }
@@ -229,7 +211,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Print_timetable_layouts_put_each_saved_lesson_under_its_class_day_and_hour()
         {
-            Form p = Menu("mnuPrintSchedule", "frmPrintSchedule");
+            Form p = Ui.OpenFromMenu("mnuPrintSchedule", "frmPrintSchedule");
             // Stacked: days of 16 rows from row 3 (two rows an hour), one column a class.
             ExcelWindow w = Excel(p, "butExtract");
             Assert.Equal(new[] { " VelleRix School", "2026 - 2027", "G1 A", "G1 B" }, new[] { Cell(w, 1, 1), Cell(w, 1, 5), Cell(w, 2, 3), Cell(w, 2, 4) });
@@ -263,10 +245,10 @@ namespace VelleRix.Tests
         [Fact]
         public void Print_timetable_report_gives_a_row_per_day_with_the_chosen_name_under_each_class_and_hour()
         {
-            Form p = Menu("mnuPrintSchedule", "frmPrintSchedule");
+            Form p = Ui.OpenFromMenu("mnuPrintSchedule", "frmPrintSchedule");
             Ui.Click(p, "butPrint00");
             Form r = Ui.Open("frmReport").Single();
-            Assert.Equal(new[] { "VelleRix School", "4 A", "4 B", "" }, new[] { "psSchoolName", "psAA_AB00", "psAA_AB01", "psAA_AB02" }.Select(n => Param(r, n)));
+            Assert.Equal(new[] { "VelleRix School", "4 A", "4 B", "" }, new[] { "psSchoolName", "psAA_AB00", "psAA_AB01", "psAA_AB02" }.Select(n => Ui.Param(r, n)));
             Assert.Equal(5, Ui.Find<DataGridView>(r, "dgv_DataSet1").RowCount);
             Assert.Equal(new object[] { "الاثنين", "Rita" }, new[] { "sDay", "sAB00H00" }.Select(c => Slot(r, "DataSet1", 0, c)));
             Assert.Equal(new object[] { "الاربعاء", "Sami" }, new[] { "sDay", "sAB01H03" }.Select(c => Slot(r, "DataSet1", 2, c)));

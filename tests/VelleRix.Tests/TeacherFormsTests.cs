@@ -24,16 +24,6 @@ namespace VelleRix.Tests
             Ui.CloseAll();
         }
 
-        private static Form Open(string menuItem, string formName)
-        {
-            MdiMain main = new MdiMain();
-            main.Show();
-            System.Windows.Forms.Application.DoEvents();
-            Ui.MenuItem(main, menuItem).PerformClick();
-            System.Windows.Forms.Application.DoEvents();
-            return Assert.Single(Ui.Open(formName));
-        }
-
         private static ExcelWindow LastExcel()
         {
             return System.Windows.Forms.Application.OpenForms.OfType<ExcelWindow>().Last();
@@ -52,7 +42,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Teachers_form_adds_lists_finds_exports_phones_and_IBANs_edits_and_deletes_a_teacher()
         {
-            Form f = Open("mnuTeachers", "frmTeacher_V2");
+            Form f = Ui.OpenFromMenu("mnuTeachers", "frmTeacher_V2");
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV00");
             Assert.Equal(0, grid.Rows.Count);
 
@@ -102,7 +92,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Teachers_form_refuses_a_new_teacher_without_name_or_subject_or_with_a_short_phone()
         {
-            Form f = Open("mnuTeachers", "frmTeacher_V2");
+            Form f = Ui.OpenFromMenu("mnuTeachers", "frmTeacher_V2");
             Ui.Click(f, "butNew00");
             Assert.Equal(new[] { "Name need to be entered" }, Ui.Answer(() => Ui.Click(f, "butSave")));
             Ui.Find<TextBox>(f, "txtADNAME01").Text = "Rita";
@@ -123,7 +113,7 @@ namespace VelleRix.Tests
             AddTeacher("0000000003", "Nada", "0000000001", "مستعان بهم");
             AddTeacher("0000000004", "Old", "0000000001", "متعاقد");
             TestDb.Sql("UPDATE CSADPT SET ADNACT='Y' WHERE ADNUMB='0000000004'");
-            Form f = Open("mnuTeachers", "frmTeacher_V2");
+            Form f = Ui.OpenFromMenu("mnuTeachers", "frmTeacher_V2");
             ComboBox type = Ui.Find<ComboBox>(f, "combADPHON00");
 
             type.SelectedIndex = type.FindStringExact("متعاقد");
@@ -149,7 +139,7 @@ namespace VelleRix.Tests
             AddTeacher("0000000001", "Rita", "0000000001", "");
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','01','00','0000000001','4')");
             TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB,AOLOCK) VALUES ('F','01','00','1','1','0000000001','0000000001','')");
-            Form f = Open("mnuTeachers", "frmTeacher_V2");
+            Form f = Ui.OpenFromMenu("mnuTeachers", "frmTeacher_V2");
             Ui.Click(f, "butUpd00");
             Ui.Find<TextBox>(f, "txtADLAST01").Text = "Haddad";
             Ui.Answer(() => Ui.Click(f, "butSave"));
@@ -173,7 +163,7 @@ namespace VelleRix.Tests
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','01','01','0000000001','4')");
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000002','02','00','0000000002','3')");
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000002','01','00','0000000002','0')");
-            Form f = Open("mnuMarksAcceptions", "frmMarksAcceptions");
+            Form f = Ui.OpenFromMenu("mnuMarksAcceptions", "frmMarksAcceptions");
             CheckedListBox grades = Ui.Find<CheckedListBox>(f, "chklstACNUMBs");
             grades.SetItemChecked(grades.FindStringExact("Grade 1"), true);
             grades.SetItemChecked(grades.FindStringExact("Grade 2"), true);

@@ -9,14 +9,10 @@ namespace VelleRix.Tests
     /// <summary>Periods of the day, teacher and class unavailability and the hours check, opened from the main menu.</summary>
     public class TimesFormsTests : IDisposable
     {
-        private readonly MdiMain main;
 
         public TimesFormsTests()
         {
             TestDb.Make();
-            main = new MdiMain();
-            main.Show();
-            Application.DoEvents();
         }
 
         public void Dispose()
@@ -24,12 +20,6 @@ namespace VelleRix.Tests
             Ui.CloseAll();
         }
 
-        private Form Open(string menu, string form)
-        {
-            Ui.MenuItem(main, menu).PerformClick();
-            Application.DoEvents();
-            return Assert.Single(Ui.Open(form));
-        }
 
         /// <summary>A user's click on a cell of the grid.</summary>
         private static void CellClick(DataGridView grid, int col, int row)
@@ -53,7 +43,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Periods_of_the_day_are_saved_as_fourteen_rows_shown_again_and_updated()
         {
-            Form f = Open("mnuHours", "frmHours");
+            Form f = Ui.OpenFromMenu("mnuHours", "frmHours");
             DateTimePicker start = Ui.Find<DateTimePicker>(f, "dtpAPSTIM_H00");
             start.Value = start.Value.AddHours(-1);
             Ui.Find<CheckBox>(f, "chkAPHRBR_B00").Checked = true;
@@ -66,7 +56,7 @@ namespace VelleRix.Tests
             Assert.Equal("30", Sql("SELECT APMMNU FROM CSAPPT WHERE APNUMB='02' AND APTYPE='B'"));
             Assert.Equal("50", Sql("SELECT APMMNU FROM CSAPPT WHERE APNUMB='14'"));
 
-            f = Open("mnuHours", "frmHours");
+            f = Ui.OpenFromMenu("mnuHours", "frmHours");
             Assert.Equal("08:00", Ui.Find<DateTimePicker>(f, "dtpAPSTIM_H00").Value.ToString("HH:mm"));
             Assert.True(Ui.Find<CheckBox>(f, "chkAPHRBR_B00").Checked);
             Assert.Equal("09:30 AM", Ui.Find<TextBox>(f, "txtAPSTIM_H01").Text);
@@ -81,7 +71,7 @@ namespace VelleRix.Tests
         public void Teacher_unavailability_marks_a_slot_saves_it_shows_it_again_and_clears_it()
         {
             AddTeacher("0000000001", "Rita", "");
-            Form f = Open("mnuTeacherXs", "frmXs_V2");
+            Form f = Ui.OpenFromMenu("mnuTeacherXs", "frmXs_V2");
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             CellClick(grid, 2, 3);
             Assert.Equal("X", grid.Rows[3].Cells[2].Value);
@@ -90,7 +80,7 @@ namespace VelleRix.Tests
             Assert.Equal("X", Sql("SELECT ANXSBB FROM CSANPT WHERE ANADNB='0000000001' AND ANDAYB='2' AND ANHOUR='3'"));
             f.Close();
 
-            f = Open("mnuTeacherXs", "frmXs_V2");
+            f = Ui.OpenFromMenu("mnuTeacherXs", "frmXs_V2");
             Assert.Equal("X", Ui.Find<DataGridView>(f, "DGV").Rows[3].Cells[2].Value);
             Ui.Click(f, "btnClear");
             Ui.Answer(() => Ui.Click(f, "butSave"));
@@ -103,7 +93,7 @@ namespace VelleRix.Tests
             AddTeacher("0000000001", "Adam", "noteA");
             AddTeacher("0000000002", "Bob", "noteB");
             TestDb.Sql("INSERT INTO CSAPPT (APNUMB,APTYPE,APHBNU,APSTIM,APMMNU) VALUES ('02','B','00','','30')");
-            Form f = Open("mnuTeacherXs", "frmXs_V2");
+            Form f = Ui.OpenFromMenu("mnuTeacherXs", "frmXs_V2");
             DataGridView list = Ui.Find<DataGridView>(f, "DGVList");
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             list.CurrentCell = list.Rows[1].Cells[0];
@@ -119,7 +109,7 @@ namespace VelleRix.Tests
             Assert.Equal("noteB", Sql("SELECT ADWSRM FROM CSADPT WHERE ADNUMB='0000000002'"));
             f.Close();
 
-            grid = Ui.Find<DataGridView>(Open("mnuTeacherXs", "frmXs_V2"), "DGV");
+            grid = Ui.Find<DataGridView>(Ui.OpenFromMenu("mnuTeacherXs", "frmXs_V2"), "DGV");
             Assert.Equal("M", grid.Rows[1].Cells[0].Value);
             Assert.Equal("", grid.Rows[0].Cells[0].Value);
         }
@@ -128,7 +118,7 @@ namespace VelleRix.Tests
         public void Class_unavailability_marks_a_slot_saves_it_shows_it_again_and_clears_it()
         {
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM) VALUES ('E','01','00','')");
-            Form f = Open("mnuClassXs", "frmClassXs");
+            Form f = Ui.OpenFromMenu("mnuClassXs", "frmClassXs");
             Assert.Equal("Grade 1 A", Ui.Find<TextBox>(f, "txtAA_ABNAME00").Text);
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             CellClick(grid, 1, 2);
@@ -137,7 +127,7 @@ namespace VelleRix.Tests
             Assert.Equal("X", Sql("SELECT AMXSBB FROM CSAMPT WHERE AMELAN='E' AND AMAANB='01' AND AMABNB='00' AND AMDAYB='1' AND AMHOUR='2'"));
             f.Close();
 
-            f = Open("mnuClassXs", "frmClassXs");
+            f = Ui.OpenFromMenu("mnuClassXs", "frmClassXs");
             Assert.Equal("X", Ui.Find<DataGridView>(f, "DGV").Rows[2].Cells[1].Value);
             Ui.Click(f, "btnClear");
             Ui.Answer(() => Ui.Click(f, "butSave"));
@@ -153,7 +143,7 @@ namespace VelleRix.Tests
             TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','01','0000000001','3','01')");
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','01','00','0000000001','3')");
             TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB,AOLOCK) VALUES ('F','01','00','0','0','0000000001','0000000001','')");
-            Form f = Open("mnuCheckHrs", "frmCheckHrs");
+            Form f = Ui.OpenFromMenu("mnuCheckHrs", "frmCheckHrs");
             DataGridViewRow row = Assert.Single(Ui.Find<DataGridView>(f, "DGV00").Rows.Cast<DataGridViewRow>());
             Assert.Equal(new object[] { "Maths", "3", "2", "1" },
                 new[] { row.Cells[2].Value, row.Cells[3].Value, row.Cells[4].Value, row.Cells[5].Value });

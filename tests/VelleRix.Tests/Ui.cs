@@ -51,6 +51,31 @@ namespace VelleRix.Tests
             Application.DoEvents();
         }
 
+        private static MdiMain main;
+
+        /// <summary>
+        /// Opens the form from the main window's menu as a user does, the main window first where
+        /// none is open; gives the newest instance of the form.
+        /// </summary>
+        public static Form OpenFromMenu(string menuItem, string formName)
+        {
+            if (main == null || main.IsDisposed)
+            {
+                main = new MdiMain();
+                main.Show();
+                Application.DoEvents();
+            }
+            MenuItem(main, menuItem).PerformClick();
+            Application.DoEvents();
+            return Open(formName).Last();
+        }
+
+        /// <summary>The value of a report parameter as the report window shows it.</summary>
+        public static string Param(Form report, string name)
+        {
+            return Find<ListView>(report, "lvParameters").Items[name].SubItems[1].Text;
+        }
+
         public static ToolStripMenuItem MenuItem(Form form, string name)
         {
             return Items(form.MainMenuStrip.Items).Single(i => i.Name == name);

@@ -24,17 +24,6 @@ namespace VelleRix.Tests
             Ui.CloseAll();
         }
 
-        /// <summary>Opens the main window and, from its menu, the form; gives the form.</summary>
-        private static Form OpenFromMenu(string menuItem, string formName)
-        {
-            MdiMain main = new MdiMain();
-            main.Show();
-            Application.DoEvents();
-            Ui.MenuItem(main, menuItem).PerformClick();
-            Application.DoEvents();
-            return Ui.Open(formName).Single();
-        }
-
         private static int Count(string table)
         {
             return Convert.ToInt32(TestDb.Sql("SELECT COUNT(*) FROM " + table));
@@ -73,7 +62,7 @@ namespace VelleRix.Tests
             AddTimetable();
             TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB) VALUES ('F','01','0000000001','5')");
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','01','00','0000000001','5')");
-            Form f = OpenFromMenu("mnuClearData", "frmClearData");
+            Form f = Ui.OpenFromMenu("mnuClearData", "frmClearData");
             Ui.Find<CheckBox>(f, "chkClasHrs00").Checked = true;
             var texts = Ui.Answer(() => Ui.Click(f, "butClear"));
             Assert.Equal(new[] { "Confirm ? ", "Data are Cleared" }, texts);
@@ -89,7 +78,7 @@ namespace VelleRix.Tests
         {
             AddTimetable();
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','01','00','0000000001','5')");
-            Form f = OpenFromMenu("mnuClearData", "frmClearData");
+            Form f = Ui.OpenFromMenu("mnuClearData", "frmClearData");
             CheckBox teachers = Ui.Find<CheckBox>(f, "chkTeachers00"), hours = Ui.Find<CheckBox>(f, "chkTeacherSch00");
             teachers.Checked = true;
             hours.Checked = false;
@@ -106,7 +95,7 @@ namespace VelleRix.Tests
         public void New_year_once_confirmed_makes_the_next_years_database_with_every_table_and_the_kept_rows_registers_the_year_and_closes()
         {
             AddTimetable();
-            Form f = OpenFromMenu("mnuNewYear", "frmNewYear");
+            Form f = Ui.OpenFromMenu("mnuNewYear", "frmNewYear");
             Assert.Equal("2027 - 2028", Ui.Find<TextBox>(f, "txtYearNew00").Text);
             Ui.Answer(() => Ui.Click(f, "btn_OK"), DialogResult.Cancel);
             Assert.False(Directory.Exists("2027_2028"));
@@ -145,7 +134,7 @@ namespace VelleRix.Tests
         public void Upload_puts_the_years_rows_on_the_website_with_their_new_identities_and_a_second_upload_replaces_them()
         {
             AddTimetable();
-            Form f = OpenFromMenu("mnuUpload", "frmUpload");
+            Form f = Ui.OpenFromMenu("mnuUpload", "frmUpload");
             Assert.Equal("2060", Ui.Find<Label>(f, "label2").Text);
             var texts = Ui.Answer(() => Ui.Click(f, "butUpload02"));
             Assert.Equal(new[] { "Confirm ?", "Data Uploaded Successfully" }, texts);
@@ -166,7 +155,7 @@ namespace VelleRix.Tests
         [Fact]
         public void Upload_writes_nothing_for_a_site_the_website_does_not_know_or_when_the_user_cancels()
         {
-            Form f = OpenFromMenu("mnuUpload", "frmUpload");
+            Form f = Ui.OpenFromMenu("mnuUpload", "frmUpload");
             Assert.Equal(new[] { "Confirm ?" }, Ui.Answer(() => Ui.Click(f, "butUpload02"), DialogResult.Cancel));
             Online("UPDATE AspNetUsers SET iSN=2061");
             Assert.Empty(Ui.Answer(() => Ui.Click(f, "butUpload02")));
