@@ -18,9 +18,9 @@ namespace System.Data.OleDb
             public int Markers;
         }
 
-        private enum Kind { Ws, Str, Word, Num, Op, Marker, Group }
+        internal enum Kind { Ws, Str, Word, Num, Op, Marker, Group }
 
-        private sealed class Node
+        internal sealed class Node
         {
             public Kind Kind;
             public string Text;
@@ -53,7 +53,11 @@ namespace System.Data.OleDb
         }
 
         #region ~ Reading the statement ~
-        private static List<Node> Tokens(string sql)
+        /// <summary>
+        /// The statement's tokens; the SqlClient stand-in reads T-SQL with them too (a word that
+        /// starts with "@" is a T-SQL parameter; Access SQL has none).
+        /// </summary>
+        internal static List<Node> Tokens(string sql)
         {
             List<Node> list = new List<Node>();
             int i = 0;
@@ -78,7 +82,7 @@ namespace System.Data.OleDb
                     while (j < sql.Length && (char.IsDigit(sql[j]) || sql[j] == '.')) j++;
                     k = Kind.Num;
                 }
-                else if (char.IsLetter(c) || c == '_')
+                else if (char.IsLetter(c) || c == '_' || c == '@')
                 {
                     while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_' || sql[j] == '.')) j++;
                     k = Kind.Word;
@@ -121,7 +125,7 @@ namespace System.Data.OleDb
             return sb.ToString();
         }
 
-        private static bool Is(Node n, string word)
+        internal static bool Is(Node n, string word)
         {
             return n.Kind == Kind.Word && string.Equals(n.Text, word, StringComparison.OrdinalIgnoreCase);
         }

@@ -6,6 +6,9 @@
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
+using System.Data.OleDb;
+using Kind = System.Data.OleDb.AccessSql.Kind;
+using Token = System.Data.OleDb.AccessSql.Node;
 
 namespace System.Data.SqlClient
 {
@@ -22,57 +25,6 @@ namespace System.Data.SqlClient
             public bool IsQuery;
             /// <summary>The table of an INSERT INTO; null for any other statement.</summary>
             public string InsertInto;
-        }
-
-        private enum Kind { Ws, Str, Word, Num, Param, Op }
-
-        private sealed class Token
-        {
-            public Kind Kind;
-            public string Text;
-        }
-
-        private static List<Token> Tokens(string sql)
-        {
-            List<Token> list = new List<Token>();
-            int i = 0;
-            while (i < sql.Length)
-            {
-                char c = sql[i];
-                int j = i + 1;
-                Kind k;
-                if (char.IsWhiteSpace(c))
-                {
-                    while (j < sql.Length && char.IsWhiteSpace(sql[j])) j++;
-                    k = Kind.Ws;
-                }
-                else if (c == '\'')
-                {
-                    while (j < sql.Length && !(sql[j] == '\'' && (j + 1 >= sql.Length || sql[j + 1] != '\''))) j += sql[j] == '\'' ? 2 : 1;
-                    j = Math.Min(j + 1, sql.Length);
-                    k = Kind.Str;
-                }
-                else if (char.IsDigit(c))
-                {
-                    while (j < sql.Length && (char.IsDigit(sql[j]) || sql[j] == '.')) j++;
-                    k = Kind.Num;
-                }
-                else if (char.IsLetter(c) || c == '_' || c == '@')
-                {
-                    while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_' || sql[j] == '.')) j++;
-                    k = c == '@' ? Kind.Param : Kind.Word;
-                }
-                else
-                    k = Kind.Op;
-                list.Add(new Token { Kind = k, Text = sql.Substring(i, j - i) });
-                i = j;
-            }
-            return list;
-        }
-
-        private static bool Is(Token t, string word)
-        {
-            return t.Kind == Kind.Word && string.Equals(t.Text, word, StringComparison.OrdinalIgnoreCase);
         }
 
         private static bool IsOp(Token t, string op)
@@ -94,7 +46,7 @@ namespace System.Data.SqlClient
         {
             List<Statement> result = new List<Statement>();
             List<Token> current = new List<Token>();
-            foreach (Token t in Tokens(tsql))
+            foreach (Token t in AccessSql.Tokens(tsql))
             {
                 if (IsOp(t, ";"))
                 {
@@ -114,11 +66,11 @@ namespace System.Data.SqlClient
             if (iFirst < 0)
                 return;
             Statement st = new Statement();
-            st.IsQuery = Is(tokens[iFirst], "SELECT");
-            if (Is(tokens[iFirst], "INSERT"))
+            st.IsQuery = AccessSql.Is(tokens[iFirst], "SELECT");
+            if (AccessSql.Is(tokens[iFirst], "INSERT"))
             {
                 int iInto = Next(tokens, iFirst + 1);
-                int iTable = iInto >= 0 && Is(tokens[iInto], "INTO") ? Next(tokens, iInto + 1) : iInto;
+                int iTable = iInto >= 0 && AccessSql.Is(tokens[iInto], "INTO") ? Next(tokens, iInto + 1) : iInto;
                 if (iTable >= 0)
                     st.InsertInto = tokens[iTable].Text;
             }
@@ -128,9 +80,9 @@ namespace System.Data.SqlClient
             if (st.IsQuery)
             {
                 int iTop = Next(tokens, iFirst + 1);
-                if (iTop >= 0 && Is(tokens[iTop], "DISTINCT"))
+                if (iTop >= 0 && AccessSql.Is(tokens[iTop], "DISTINCT"))
                     iTop = Next(tokens, iTop + 1);
-                if (iTop >= 0 && Is(tokens[iTop], "TOP"))
+                if (iTop >= 0 && AccessSql.Is(tokens[iTop], "TOP"))
                 {
                     int iN = Next(tokens, iTop + 1);
                     bool bBracket = iN >= 0 && IsOp(tokens[iN], "(");
@@ -159,7 +111,7 @@ namespace System.Data.SqlClient
                 int iNext = Next(tokens, i + 1);
                 if (t.Kind == Kind.Word && (t.Text == "N" || t.Text == "n") && i + 1 < to && tokens[i + 1].Kind == Kind.Str)
                     continue;   // N'...': Unicode text, as every SQLite text is
-                if (t.Kind == Kind.Param)
+                if (t.Kind == Kind.Word && t.Text.StartsWith("@"))
                 {
                     int k = st.Parameters.FindIndex(p => string.Equals(p, t.Text, StringComparison.OrdinalIgnoreCase));
                     if (k < 0)
@@ -170,7 +122,7 @@ namespace System.Data.SqlClient
                     sb.Append("@p").Append(k);
                     continue;
                 }
-                if (Is(t, "SCOPE_IDENTITY") && iNext >= 0 && iNext < to && IsOp(tokens[iNext], "("))
+                if (AccessSql.Is(t, "SCOPE_IDENTITY") && iNext >= 0 && iNext < to && IsOp(tokens[iNext], "("))
                 {
                     int iClose = Next(tokens, iNext + 1);
                     st.UsesScopeIdentity = true;
@@ -178,7 +130,7 @@ namespace System.Data.SqlClient
                     i = iClose;
                     continue;
                 }
-                if (Is(t, "CONVERT") && iNext >= 0 && iNext < to && IsOp(tokens[iNext], "("))
+                if (AccessSql.Is(t, "CONVERT") && iNext >= 0 && iNext < to && IsOp(tokens[iNext], "("))
                 {
                     // CONVERT(type, x) is CAST(x AS type).
                     int iComma = -1, iClose = -1, depth = 0;
