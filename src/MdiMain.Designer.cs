@@ -29,6 +29,7 @@ namespace VelleRix
             this.mnuCourses = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuClasGroups = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuClasCrsHrs = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTeacherHrs = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuHours = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuFloors = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTimetable = new System.Windows.Forms.ToolStripMenuItem();
@@ -106,6 +107,7 @@ namespace VelleRix
             this.mnuCourses,
             this.mnuClasGroups,
             this.mnuClasCrsHrs,
+            this.mnuTeacherHrs,
             this.mnuHours,
             this.mnuFloors});
             this.mnuData.Name = "mnuData";
@@ -134,6 +136,12 @@ namespace VelleRix
             this.mnuClasCrsHrs.Name = "mnuClasCrsHrs";
             this.mnuClasCrsHrs.Text = "Subject Hours per Grade";
             this.mnuClasCrsHrs.Click += new System.EventHandler(this.MnuClasCrsHrs_Click);
+            // 
+            // mnuTeacherHrs
+            // 
+            this.mnuTeacherHrs.Name = "mnuTeacherHrs";
+            this.mnuTeacherHrs.Text = "Teachers' Hours per Section";
+            this.mnuTeacherHrs.Click += new System.EventHandler(this.MnuTeacherHrs_Click);
             // 
             // mnuHours
             // 
@@ -256,6 +264,7 @@ namespace VelleRix
         private System.Windows.Forms.ToolStripMenuItem mnuCourses;
         private System.Windows.Forms.ToolStripMenuItem mnuClasGroups;
         private System.Windows.Forms.ToolStripMenuItem mnuClasCrsHrs;
+        private System.Windows.Forms.ToolStripMenuItem mnuTeacherHrs;
         private System.Windows.Forms.ToolStripMenuItem mnuHours;
         private System.Windows.Forms.ToolStripMenuItem mnuFloors;
         private System.Windows.Forms.ToolStripMenuItem mnuTimetable;

@@ -74,6 +74,10 @@ namespace VelleRix
         {
             Open_Form("frmClasCrsHrs", () => new frmClasCrsHrs());
         }
+        private void MnuTeacherHrs_Click(object sender, EventArgs e)
+        {
+            Open_Form("frmTeacherHrs", () => new frmTeacherHrs());
+        }
         private void MnuHours_Click(object sender, EventArgs e)
         {
             Open_Form("frmHours", () => new frmHours());

@@ -5,7 +5,10 @@ using Xunit;
 
 namespace VelleRix.Tests
 {
-    /// <summary>Subjects (frmCourses), class sections (frmClasGroups) and floors (frmFloors), opened from the main window's menu.</summary>
+    /// <summary>
+    /// Subjects (frmCourses), class sections (frmClasGroups), teachers' hours per section
+    /// (frmTeacherHrs) and floors (frmFloors), opened from the main window's menu.
+    /// </summary>
     public class DataEntryFormsTests : IDisposable
     {
 
@@ -143,6 +146,60 @@ namespace VelleRix.Tests
             Ui.Answer(() => Ui.Click(f, "butSave"));
             Assert.Equal("F SB 00", Rows("SELECT ACELAN,ACAANB,ACABNB FROM CSACPT"));
             Assert.Equal(0, Convert.ToInt32(TestDb.Sql("SELECT COUNT(*) FROM CSAHPT")) + Convert.ToInt32(TestDb.Sql("SELECT COUNT(*) FROM CSAOPT")));
+        }
+
+        /// <summary>Teacher 1 (main subject 1, linked to subject 2) and the sections F 01 A, F 01 B and E 02 A.</summary>
+        private static void TeacherData()
+        {
+            TestDb.Sql("INSERT INTO CSADPT (ADNUMB,ADNAME,ADFATH,ADLAST,ADAENB,ADNACT) VALUES ('0000000001','Rita','','Haddad','0000000001','')");
+            foreach (string s in new[] { "1 Maths", "2 Arabic", "3 Science" })
+                TestDb.Sql("INSERT INTO CSAEPT (AENUMB,AENAME,AEPRIO) VALUES (?,?,?)", "000000000" + s[0], s.Substring(2), "00" + s[0]);
+            TestDb.Sql("INSERT INTO CSAJPT (AJADNB,AJAENB) VALUES ('0000000001','0000000002')");
+            foreach (string c in new[] { "F 01 00", "F 01 01", "E 02 00" })
+                TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES (?,?,?)", c.Split(' '));
+        }
+
+        [Fact]
+        public void Teachers_hours_per_section_are_saved_changed_and_cleared_with_their_lessons()
+        {
+            TeacherData();
+            Form f = Open("mnuTeacherHrs", "frmTeacherHrs");
+            DataGridView g = Ui.Find<DataGridView>(f, "DGV");
+            Assert.Equal("Grade 1,Grade 1", Column(g, 0));
+            Assert.Equal("Grade,Section,Maths,Arabic", string.Join(",", g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText)));
+            Type(g, 0, 4, "5");
+            Type(g, 1, 5, "3");
+            Ui.Answer(() => Ui.Click(f, "butSave"), DialogResult.Cancel);
+            Assert.Equal("", Rows("SELECT AHELAN FROM CSAHPT"));
+            Ui.Answer(() => Ui.Click(f, "butSave"));
+            Assert.Equal("F 0000000001 01 00 0000000001 5|F 0000000001 01 01 0000000002 3",
+                Rows("SELECT AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB FROM CSAHPT ORDER BY AHABNB"));
+
+            foreach (string l in new[] { "00 0000000001", "01 0000000002" })
+                TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB) VALUES ('F','01',?,'0','0','0000000001',?)", l.Split(' '));
+            Type(g, 0, 4, "");
+            Type(g, 1, 5, "4");
+            Ui.Answer(() => Ui.Click(f, "butSave"));
+            Assert.Equal("01 0000000002 4", Rows("SELECT AHABNB,AHAENB,AHHRSB FROM CSAHPT"));
+            Assert.Equal("01 0000000002", Rows("SELECT AOABNB,AOAENB FROM CSAOPT"));
+            g = Ui.Find<DataGridView>(Open("mnuTeacherHrs", "frmTeacherHrs"), "DGV");
+            Assert.Equal(",4", Column(g, 5));
+        }
+
+        [Fact]
+        public void Teachers_hours_per_section_keep_each_stream_apart_and_show_a_subject_that_already_has_hours()
+        {
+            TeacherData();
+            TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('E','0000000001','02','00','0000000003','2')");
+            Form f = Open("mnuTeacherHrs", "frmTeacherHrs");
+            DataGridView g = Ui.Find<DataGridView>(f, "DGV");
+            Assert.Equal(",", Column(g, 6));
+            Ui.Find<JCS.ToggleSwitch>(f, "SwELAN").Checked = false;
+            Assert.Equal("Grade 2", Column(g, 0));
+            Assert.Equal("2", Column(g, 6));
+            Type(g, 0, 4, "1");
+            Ui.Answer(() => Ui.Click(f, "butSave"));
+            Assert.Equal("E 0000000001 1|E 0000000003 2", Rows("SELECT AHELAN,AHAENB,AHHRSB FROM CSAHPT ORDER BY AHAENB"));
         }
 
         [Fact]
