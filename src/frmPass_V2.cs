@@ -25,6 +25,7 @@ namespace VelleRix
         {
             string sBBUSER = txtBBUSER.Text.Trim();
             string sBBNUMB = "";
+            string[] sYear = null;
             cls_CSBBPTModel cModel_CSBBPT = null;
             string sConnectionString = ConfigurationManager.ConnectionStrings["sMainConString"].ConnectionString;
             using (OleDbConnection dbConn = new OleDbConnection(sConnectionString))
@@ -39,6 +40,13 @@ namespace VelleRix
                             sBBNUMB = dr["F03"].ToString().Trim();
                     if (sBBNUMB.Length > 0)
                         cModel_CSBBPT = CSBBPTPresenter.cBBs_Models(dbComd, sBBNUMB);
+                    // The open year: the newest one that frmNewYear has not marked done.
+                    dbComd.Parameters.Clear();
+                    dbComd.CommandText = "SELECT TOP 1 ABNUMB,ABYEA1,ABYEA2 FROM CSABPT WHERE ABDONE IS NULL OR ABDONE<>? ORDER BY ABNUMB DESC";
+                    dbComd.Parameters.AddWithValue("?", "Y");
+                    using (OleDbDataReader dr = dbComd.ExecuteReader())
+                        if (dr.Read())
+                            sYear = new string[] { dr.GetValue(0).ToString().Trim(), dr.GetValue(1).ToString().Trim(), dr.GetValue(2).ToString().Trim() };
                 }
             }
             // The password is stored encrypted, as frmUsers_V2 saves it.
@@ -53,9 +61,17 @@ namespace VelleRix
                 MessageBox.Show("User Not Active");
                 return;
             }
-            // Every form stamps StrDecrypt(sBBUSER) as the current user; the refresh lets them
-            // read the new value.
-            new AppSetting().SaveConnectionString("sBBUSER", cls_Static.StrEncrypt(cModel_CSBBPT.BBUSER));
+            // Every form stamps StrDecrypt(sBBUSER) as the current user and works in the open
+            // year's database; the refresh lets them read the new values.
+            AppSetting cSetting = new AppSetting();
+            cSetting.SaveConnectionString("sBBUSER", cls_Static.StrEncrypt(cModel_CSBBPT.BBUSER));
+            if (sYear != null)
+            {
+                cSetting.SaveConnectionString("sConString", "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + sYear[1] + "_" + sYear[2] + @"\DB_Schedule_B.accdb;Persist Security Info=False");
+                cSetting.SaveConnectionString("sSchoolYear", cls_Static.StrEncrypt(sYear[1] + " - " + sYear[2]));
+                cSetting.SaveConnectionString("sBAYEA2", cls_Static.StrEncrypt(sYear[2]));
+                cSetting.SaveConnectionString("sBANUMB", cls_Static.StrEncrypt(sYear[0]));
+            }
             ConfigurationManager.RefreshSection("connectionStrings");
             // Mono's RefreshSection reloads nothing: its cached settings are dropped instead, so
             // that the next read takes the file as saved (on .NET the field does not exist).

@@ -43,9 +43,9 @@ namespace VelleRix
             DataTable dt = new DataTable();
             OleDbConnection sqlCon = new OleDbConnection(sConStr); sqlCon.Open();
             OleDbCommand sqlCom = sqlCon.CreateCommand();
-            // Each year is shown as "BAYEA1 - BAYEA2" with BANUMB as its value. The descending
-            // sort compares these as text.
-            string sSQL = "SELECT BAYEA1+' - '+BAYEA2 AS F00,BANUMB AS F01 FROM CSBAPT ORDER BY BAYEA1+' - '+BAYEA2 DESC";
+            // Each year of CSABPT, as frmNewYear writes them, is shown as "ABYEA1 - ABYEA2" with
+            // ABNUMB as its value. The descending sort compares these as text.
+            string sSQL = "SELECT ABYEA1+' - '+ABYEA2 AS F00,ABNUMB AS F01 FROM CSABPT ORDER BY ABYEA1+' - '+ABYEA2 DESC";
             sqlCom.CommandText = sSQL;
             OleDbDataAdapter adapter = new OleDbDataAdapter(sqlCom);
             dt.Rows.Clear(); adapter.Fill(dt);
@@ -81,7 +81,7 @@ namespace VelleRix
                                 Directory.GetCurrentDirectory() + "\\DB_Main_B.accdb;Persist Security Info=False";
             OleDbConnection sqlCon = new OleDbConnection(sConStr); sqlCon.Open();
             OleDbCommand sqlCom = sqlCon.CreateCommand();
-            sSQL = "SELECT BAYEA1,BAYEA2,BADONE FROM CSBAPT WHERE BANUMB='" + sBANUMB.Replace("'", "''") + "'";
+            sSQL = "SELECT ABYEA1 AS BAYEA1,ABYEA2 AS BAYEA2,ABDONE AS BADONE FROM CSABPT WHERE ABNUMB='" + sBANUMB.Replace("'", "''") + "'";
             sqlCom.CommandText = sSQL;
             OleDbDataReader dr = sqlCom.ExecuteReader();
             if (dr.Read())

@@ -9,11 +9,8 @@ CREATE TABLE CSBBPT (BBNUMB varchar(10) COLLATE NOCASE, BBUSER varchar(50) COLLA
 CREATE TABLE CSABPT (ABNUMB varchar(10) COLLATE NOCASE, ABYEA1 varchar(4) COLLATE NOCASE, ABYEA2 varchar(4) COLLATE NOCASE,
   ABDONE varchar(1) COLLATE NOCASE, ABUPDU varchar(50) COLLATE NOCASE, ABUPDD varchar(8) COLLATE NOCASE, ABCRTU varchar(50) COLLATE NOCASE,
   ABCRTD varchar(8) COLLATE NOCASE);
-CREATE TABLE CSBAPT (BANUMB varchar(10) COLLATE NOCASE, BAYEA1 varchar(4) COLLATE NOCASE, BAYEA2 varchar(4) COLLATE NOCASE,
-  BADONE varchar(1) COLLATE NOCASE);
 
 -- The administrator "admin"; the password "admin" is stored as cls_Static.StrEncrypt("admin").
 INSERT INTO CSBBPT VALUES ('0000000001', 'admin', char(108,171,114,171,132,171,124,171,134,171), 'Y', '', '', '', 'admin', '20261201');
--- The current school year (App.config: sBANUMB, sBAYEA2, sSchoolYear).
+-- The current school year; the login points sConString, sBANUMB, sBAYEA2 and sSchoolYear at it.
 INSERT INTO CSABPT VALUES ('0000000001', '2026', '2027', '', '', '', 'admin', '20261201');
-INSERT INTO CSBAPT VALUES ('0000000001', '2026', '2027', '');

@@ -91,8 +91,21 @@ namespace VelleRix.Tests
             Assert.Equal(1, Count("CSAEPT"));
         }
 
+        /// <summary>The next start's login, as admin.</summary>
+        private static void Login()
+        {
+            using (frmPass_V2 f = new frmPass_V2())
+            {
+                f.Show();
+                Ui.Find<TextBox>(f, "txtBBUSER").Text = "admin";
+                Ui.Find<TextBox>(f, "txtBBPASW").Text = "admin";
+                Ui.Click(f, "butOK");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+        }
+
         [Fact]
-        public void New_year_once_confirmed_makes_the_next_years_database_with_every_table_and_the_kept_rows_registers_the_year_and_closes()
+        public void New_year_once_confirmed_makes_the_next_years_database_registers_the_year_closes_and_the_next_login_opens_it()
         {
             AddTimetable();
             Form f = Ui.OpenFromMenu("mnuNewYear", "frmNewYear");
@@ -127,6 +140,36 @@ namespace VelleRix.Tests
                 Assert.Equal("Y", cmd.ExecuteScalar());
                 cmd.CommandText = "SELECT ABYEA1+'-'+ABYEA2+ABDONE FROM CSABPT WHERE ABNUMB='0000000002'";
                 Assert.Equal("2027-2028", cmd.ExecuteScalar());
+            }
+            try
+            {
+                Login();
+                f = Ui.OpenFromMenu("mnuHours", "frmHours");
+                Ui.Answer(() => Ui.Click(f, "butSave00"));
+                Assert.Equal(14, TestDb.Sql("SELECT COUNT(*) FROM CSAPPT"));
+                Assert.Equal("Rita", TestDb.Sql("SELECT ADNAME FROM CSADPT"));
+                using (OleDbConnection cnOld = new OleDbConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=2026_2027\\DB_Schedule_B.accdb"))
+                using (OleDbCommand cmd = cnOld.CreateCommand())
+                {
+                    cnOld.Open();
+                    cmd.CommandText = "SELECT COUNT(*) FROM CSAPPT";
+                    Assert.Equal(0, cmd.ExecuteScalar());
+                }
+                f = Ui.OpenFromMenu("mnuNewYear", "frmNewYear");
+                Assert.Equal("2027 - 2028", Ui.Find<TextBox>(f, "txtYear00").Text);
+                Assert.Equal("2028 - 2029", Ui.Find<TextBox>(f, "txtYearNew00").Text);
+                f = Ui.OpenFromMenu("mnuUpload", "frmUpload");
+                ComboBox years = Ui.Find<ComboBox>(f, "combBANUMBs00");
+                Assert.Equal(new[] { "2027 - 2028", "2026 - 2027" }, years.Items.Cast<System.Data.DataRowView>().Select(r => r["F00"].ToString()));
+                years.SelectedIndex = 0;
+                Ui.Answer(() => Ui.Click(f, "butUpload02"));
+                Assert.Equal("2028", Online("SELECT BAYEA2 FROM TTB_CSBAPT"));
+            }
+            finally
+            {
+                // The settings go back to the shipped year for the other tests.
+                TestDb.Make();
+                Login();
             }
         }
 
