@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace VelleRix
@@ -25,18 +26,22 @@ namespace VelleRix
         }
         //
         /// <summary>
-        /// Focuses the open instance of the form, else shows a new one inside this window.
+        /// Brings back the open instance of the form, else shows a new one inside this window. A form
+        /// opened in several modes (frmTeachersSel) keeps its mode in Tag, one instance per mode.
         /// </summary>
-        private void Open_Form(string psName, Func<Form> pNew)
+        private void Open_Form(string psName, Func<Form> pNew, string psMode = null)
         {
-            Form frmO = Application.OpenForms[psName];
+            Form frmO = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == psName && Equals(f.Tag, psMode));
             if (frmO != null)
             {
-                frmO.Focus();
+                // Focus alone leaves an MDI child behind the others under Mono; Activate brings it
+                // to the front.
+                frmO.Activate();
             }
             else
             {
                 Form frmNEW = pNew();
+                frmNEW.Tag = psMode;
                 frmNEW.MdiParent = this;
                 frmNEW.Show();
             }
@@ -112,11 +117,11 @@ namespace VelleRix
         }
         private void MnuTeachersWSH_Click(object sender, EventArgs e)
         {
-            Open_Form("frmTeachersSel", () => new frmTeachersSel("WSH"));
+            Open_Form("frmTeachersSel", () => new frmTeachersSel("WSH"), "WSH");
         }
         private void MnuTeachersWSWH_Click(object sender, EventArgs e)
         {
-            Open_Form("frmTeachersSel", () => new frmTeachersSel("WSWH"));
+            Open_Form("frmTeachersSel", () => new frmTeachersSel("WSWH"), "WSWH");
         }
         private void MnuMarksAcceptions_Click(object sender, EventArgs e)
         {

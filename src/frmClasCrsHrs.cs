@@ -461,6 +461,16 @@ namespace VelleRix
                     // This local DT00 hides the field, so the Clear below empties only this report
                     // table and leaves the grid's data untouched.
                     DataTable DT00 = xDT.DT_ACs_AAs_02;
+                    cls_Model_DT_AFs xDA = CSAFPTPresenter.cModel_DT_AFs_AAs(oCMDPrintEN, sAAELAN);
+                    // Each column's grade (DT_AFs_AAs) takes its own grade's count of sections; a
+                    // grade with sections but no hours has no column.
+                    DataTable DTCount = new DataTable(); DTCount.Columns.Add("FCOUNT");
+                    foreach (DataRow drAF in xDA.DT_AFs_AAs.Rows)
+                    {
+                        DataRow[] drCount = DT00.Select("ACAANB='" + drAF["AFAANB"].ToString().Replace("'", "''") + "'");
+                        DTCount.Rows.Add(drCount.Length > 0 ? drCount[0]["FCOUNT"] : 0);
+                    }
+                    DT00 = DTCount;
 
                     int iBNUMB00 = 0; int iBNUMB01 = 0; int iBNUMB02 = 0; int iBNUMB03 = 0; int iBNUMB04 = 0;
                     int iBNUMB05 = 0; int iBNUMB06 = 0; int iBNUMB07 = 0; int iBNUMB08 = 0; int iBNUMB09 = 0;
@@ -479,8 +489,6 @@ namespace VelleRix
                     if (DT00.Rows.Count > 9) { sPR = DT00.Rows[9]["FCOUNT"].ToString().Trim(); iBNUMB09 = cls_Static.IntValue(sPR); }
                     #endregion
 
-
-                    cls_Model_DT_AFs xDA = CSAFPTPresenter.cModel_DT_AFs_AAs(oCMDPrintEN, sAAELAN);
 
                     #region - DT_AFs_AAs -
 

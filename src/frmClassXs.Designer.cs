@@ -336,6 +336,7 @@ namespace VelleRix
             this.Column19});
             this.DGV.Location = new System.Drawing.Point(16, 102);
             this.DGV.Name = "DGV";
+            this.DGV.ReadOnly = true;
             this.DGV.PaletteMode = (Krypton.Toolkit.PaletteMode)12;
             this.DGV.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.DGV.RowHeadersWidth = 55;

@@ -351,6 +351,7 @@ namespace VelleRix
                     cAA_ABNUMB00.BSet_Xs_Changed(jj, iHour, true);
                 }
             }
+            Upd_TTLs();
         }
         // #######################
         // ** Button DGV Xs **
@@ -375,6 +376,7 @@ namespace VelleRix
                     cAA_ABNUMB00.BSet_Xs_Changed(jj, iHour, true);
                 }
             }
+            Upd_TTLs();
         }
         // ******************
         // ** Button Save CICK

@@ -49,6 +49,7 @@ namespace VelleRix
             // 
             // txtBBPASW
             // 
+            this.txtBBPASW.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtBBPASW.Font = new System.Drawing.Font("Tahoma", 8F);
             this.txtBBPASW.Location = new System.Drawing.Point(110, 52);
             this.txtBBPASW.Name = "txtBBPASW";

@@ -1280,7 +1280,7 @@ namespace VelleRix
                 }
             }
 
-            rdr.Dispose ();
+            if ( rdr != null ) rdr.Dispose ();
             adap0.Dispose ();
             cmd0.Dispose ();
             cnn0.Dispose ();

@@ -173,6 +173,7 @@ namespace VelleRix
                     }
                 }
             }
+            Upd_TTLs(DGVList.CurrentRow.Index);
         }
 
         private void BtnXs_Click(object sender, EventArgs e)
@@ -199,6 +200,7 @@ namespace VelleRix
                     }
                 }
             }
+            Upd_TTLs(DGVList.CurrentRow.Index);
         }
 
         private void DGVList_RowEnter(object sender, DataGridViewCellEventArgs e)

@@ -10,7 +10,8 @@ CREATE TABLE CSABPT (ABNUMB varchar(10) COLLATE NOCASE, ABYEA1 varchar(4) COLLAT
   ABDONE varchar(1) COLLATE NOCASE, ABUPDU varchar(50) COLLATE NOCASE, ABUPDD varchar(8) COLLATE NOCASE, ABCRTU varchar(50) COLLATE NOCASE,
   ABCRTD varchar(8) COLLATE NOCASE);
 
--- The administrator "admin"; the password "admin" is stored as cls_Static.StrEncrypt("admin").
-INSERT INTO CSBBPT VALUES ('0000000001', 'admin', char(108,171,114,171,132,171,124,171,134,171), 'Y', '', '', '', 'admin', '20261201');
+-- The administrator "admin"; the password "admin" is stored in upper case, as File → Users stores
+-- it: cls_Static.StrEncrypt("ADMIN").
+INSERT INTO CSBBPT VALUES ('0000000001', 'admin', char(44,171,50,171,68,171,60,171,70,171), 'Y', '', '', '', 'admin', '20261201');
 -- The current school year; the login points sConString, sBANUMB, sBAYEA2 and sSchoolYear at it.
 INSERT INTO CSABPT VALUES ('0000000001', '2026', '2027', '', '', '', 'admin', '20261201');

@@ -13,9 +13,9 @@ namespace VelleRix.Presenters
         public static cls_Model_DT_AFs cModel_DT_AFs(OleDbCommand pmdbComd, string psELAN, string psAANUMB)
         {
             // The left join keeps hours rows whose subject is missing from CSAEPT, with F00 and
-            // F02 null. F05 is an empty column. Rows follow subject priority AEPRIO.
+            // F02 null. F05 is an empty column. Rows follow their saved order AFPRIO.
             string pSQLStr = "SELECT RTRIM(AENAME) AS F00,AFHRSB AS F01,AENUMB AS F02,AFAENB AS F03,AFPRIO AS F04,'' AS F05"
-                + " FROM CSAFPT LEFT JOIN CSAEPT ON CSAFPT.AFAENB=CSAEPT.AENUMB WHERE AFELAN=? AND AFAANB=? ORDER BY AEPRIO";
+                + " FROM CSAFPT LEFT JOIN CSAEPT ON CSAFPT.AFAENB=CSAEPT.AENUMB WHERE AFELAN=? AND AFAANB=? ORDER BY AFPRIO";
             pmdbComd.CommandText = pSQLStr;
             pmdbComd.Parameters.Clear();
             // Bound in placeholder order: ELAN, then grade number.

@@ -31,7 +31,7 @@ namespace VelleRix.Tests
                 Assert.Equal("admin", dt.Rows[0]["F00"]);
                 Assert.Equal("T", dt.Rows[0]["F01"]);
                 Assert.Equal("F", dt.Rows[0]["F02"]);
-                Assert.Equal("admin", cls_Static.StrDecrypt(CSBBPTPresenter.cBBs_Models(cmd, "0000000001").BBPASW));
+                Assert.Equal("ADMIN", cls_Static.StrDecrypt(CSBBPTPresenter.cBBs_Models(cmd, "0000000001").BBPASW));
                 Assert.False(CSBBPTPresenter.bBBs_Models(cmd, "ADMIN").b_BBs);
                 Assert.True(CSBBPTPresenter.bBBs_Models(cmd, "someone").b_BBs);
             }

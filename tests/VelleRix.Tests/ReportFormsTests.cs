@@ -56,20 +56,24 @@ namespace VelleRix.Tests
         }
 
         [Fact]
-        public void Subject_hours_form_shows_the_first_grade_saves_an_edit_and_a_move_and_prints_the_grades_hours()
+        public void Subject_hours_form_shows_the_first_grade_saves_an_edit_and_a_move_shown_again_and_prints_each_grades_hours_and_sections()
         {
             Subjects();
             TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','NUR','02','2','001')");
-            TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','KG1','01','5','001')");
-            TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','KG1','02','4','002')");
+            TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','KG2','01','5','001')");
+            TestDb.Sql("INSERT INTO CSAFPT (AFELAN,AFAANB,AFAENB,AFHRSB,AFPRIO) VALUES ('F','KG2','02','4','002')");
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','NUR','00')");
+            // KG 1 has sections but no hours, so it has no column of the printed report.
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG1','00')");
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG1','01')");
+            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG1','02')");
+            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG2','00')");
+            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB) VALUES ('F','KG2','01')");
             Form f = Ui.OpenFromMenu("mnuClasCrsHrs", "frmClasCrsHrs");
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             Assert.Equal("French|2", Cells(grid, 0));
 
-            Ui.Find<RadioButton>(f, "rdClas_KG1").PerformClick();
+            Ui.Find<RadioButton>(f, "rdClas_KG2").PerformClick();
             Application.DoEvents();
             Assert.Equal(new[] { "Maths|5", "French|4", "Science|" }, Enumerable.Range(0, grid.Rows.Count).Select(r => Cells(grid, r)));
             Type(grid, 2, 1, "3");
@@ -77,14 +81,18 @@ namespace VelleRix.Tests
             grid.CurrentCell = grid.Rows[1].Cells[0];
             Ui.Click(f, "btnMoveUP00");
             Assert.Equal(new[] { "Confirm ? " }, Ui.Answer(() => Ui.Click(f, "butSave")));
-            Assert.Equal("001", TestDb.Sql("SELECT AFPRIO FROM CSAFPT WHERE AFELAN='F' AND AFAANB='KG1' AND AFAENB='02'"));
-            Assert.Equal("002", TestDb.Sql("SELECT AFPRIO FROM CSAFPT WHERE AFELAN='F' AND AFAANB='KG1' AND AFAENB='01'"));
-            Assert.Equal("3", TestDb.Sql("SELECT AFHRSB FROM CSAFPT WHERE AFELAN='F' AND AFAANB='KG1' AND AFAENB='03' AND AFPRIO='003'"));
+            Assert.Equal("001", TestDb.Sql("SELECT AFPRIO FROM CSAFPT WHERE AFELAN='F' AND AFAANB='KG2' AND AFAENB='02'"));
+            Assert.Equal("002", TestDb.Sql("SELECT AFPRIO FROM CSAFPT WHERE AFELAN='F' AND AFAANB='KG2' AND AFAENB='01'"));
+            Assert.Equal("3", TestDb.Sql("SELECT AFHRSB FROM CSAFPT WHERE AFELAN='F' AND AFAANB='KG2' AND AFAENB='03' AND AFPRIO='003'"));
             Assert.Equal(1L, Convert.ToInt64(TestDb.Sql("SELECT COUNT(*) FROM CSAFPT WHERE AFAANB='NUR'")));
+            Ui.Find<RadioButton>(f, "rdClas_NUR").PerformClick();
+            Ui.Find<RadioButton>(f, "rdClas_KG2").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "French|4", "Maths|5", "Science|3" }, Enumerable.Range(0, grid.Rows.Count).Select(r => Cells(grid, r)));
 
             Ui.Click(f, "btnPrint");
             Form report = Report("frmReport");
-            Assert.Equal(new[] { "Nursery", "KG 1", "" }, new[] { "psAANAME00", "psAANAME01", "psAANAME02" }.Select(p => Ui.Param(report, p)));
+            Assert.Equal(new[] { "Nursery", "KG 2", "" }, new[] { "psAANAME00", "psAANAME01", "psAANAME02" }.Select(p => Ui.Param(report, p)));
             Assert.Equal(new[] { "2", "12", "14" }, new[] { "psAFHRSB00_TTL", "psAFHRSB01_TTL", "psAFHRSB_TTL" }.Select(p => Ui.Param(report, p)));
             Assert.Equal(new[] { "1", "2", "26" }, new[] { "psABNUMB00_TTL", "psABNUMB01_TTL", "psTH00_TTL" }.Select(p => Ui.Param(report, p)));
             DataTable rows = Rows(report, "DataSet1");
@@ -161,8 +169,15 @@ namespace VelleRix.Tests
             Assert.Equal(new object[] { "Maths", "G1 A فرنسي", "Maths", "" },
                 new[] { row["StrAENAME_D0_H1"], row["StrADNAME_D0_H1"], row["StrAENAME_D3_H0"], row["StrAENAME_D2_H2"] });
 
-            f.Close();
+            // Each menu item opens, or brings back, its own mode.
+            Form wswh = f;
             f = Ui.OpenFromMenu("mnuTeachersWSH", "frmTeachersSel");
+            Assert.NotSame(wswh, f);
+            Ui.OpenFromMenu("mnuTeachersWSWH", "frmTeachersSel");
+            Assert.Same(wswh, f.MdiParent.ActiveMdiChild);
+            Ui.OpenFromMenu("mnuTeachersWSH", "frmTeachersSel");
+            Assert.Same(f, f.MdiParent.ActiveMdiChild);
+            Assert.Equal(2, Ui.Open("frmTeachersSel").Count);
             Tick(f, "Amal Haddad");
             Tick(f, "Bilal Saad");
             Ui.Find<CheckBox>(f, "chkInclXs00").Checked = true;

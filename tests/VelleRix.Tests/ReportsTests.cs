@@ -232,11 +232,12 @@ namespace VelleRix.Tests
             w = Excel(p, "butExtract");
             Assert.Equal(new[] { "G1 B", "Arabic", "SK" }, new[] { Cell(w, 2, 5), Cell(w, 19 + 3, 5), Cell(w, 19 + 3, 6) });
 
-            // Both streams of the secondary grades, a sheet a year.
+            // Both streams of the secondary grades, a sheet a year: with none, the sheets still come.
+            Ui.Find<CheckBox>(p, "chckTwoLang").Checked = true;
+            Assert.Equal("الاثنين", Excel(p, "butExtract").CellText("أول ثانوي", 3, 1));
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM,ACNOAB) VALUES ('F','SB','00','','')");
             TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM,ACNOAB) VALUES ('E','SB','00','','')");
             TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB,AOLOCK) VALUES ('E','SB','00','3','5','0000000001','0000000001','')");
-            Ui.Find<CheckBox>(p, "chckTwoLang").Checked = true;
             w = Excel(p, "butExtract");
             Assert.Equal(new[] { "G10 A", "G10 A   إنكليزي ", "Math", "Rita Haddad" },
                 new[] { w.CellText("أول ثانوي", 2, 3), w.CellText("أول ثانوي", 2, 5), w.CellText("أول ثانوي", 27 + 5, 5), w.CellText("أول ثانوي", 27 + 5, 6) });

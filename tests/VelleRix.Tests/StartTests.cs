@@ -34,7 +34,7 @@ namespace VelleRix.Tests
         private static DialogResult Login(frmPass_V2 f, string user, string password, out string message)
         {
             Ui.Find<TextBox>(f, "txtBBUSER").Text = user;
-            Ui.Find<TextBox>(f, "txtBBPASW").Text = password;
+            Ui.Type(Ui.Find<TextBox>(f, "txtBBPASW"), password);
             var texts = Ui.Answer(() => Ui.Click(f, "butOK"));
             message = texts.Count > 0 ? texts[0] : null;
             return f.DialogResult;
@@ -43,18 +43,19 @@ namespace VelleRix.Tests
         [Fact]
         public void Login_refuses_a_wrong_password_and_an_inactive_user_and_makes_the_right_one_the_current_user()
         {
-            MainSql("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT) VALUES ('0000000002','rita',?,'','')", cls_Static.StrEncrypt("pass"));
-            MainSql("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT) VALUES ('0000000003','old',?,'','Y')", cls_Static.StrEncrypt("pass"));
+            // Passwords are stored in upper case, as the users' form saves them.
+            MainSql("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT) VALUES ('0000000002','rita',?,'','')", cls_Static.StrEncrypt("PASS333"));
+            MainSql("INSERT INTO CSBBPT (BBNUMB,BBUSER,BBPASW,BBADMI,BBNACT) VALUES ('0000000003','old',?,'','Y')", cls_Static.StrEncrypt("PASS333"));
             using (frmPass_V2 f = new frmPass_V2())
             {
                 f.Show();
                 string message;
                 Assert.Equal(DialogResult.None, Login(f, "rita", "wrong", out message));
                 Assert.Equal("Wrong User Name or Password", message);
-                Assert.Equal(DialogResult.None, Login(f, "nobody", "pass", out message));
-                Assert.Equal(DialogResult.None, Login(f, "old", "pass", out message));
+                Assert.Equal(DialogResult.None, Login(f, "nobody", "pass333", out message));
+                Assert.Equal(DialogResult.None, Login(f, "old", "pass333", out message));
                 Assert.Equal("User Not Active", message);
-                Assert.Equal(DialogResult.OK, Login(f, "Rita", "pass", out message));
+                Assert.Equal(DialogResult.OK, Login(f, "Rita", "pass333", out message));
                 Assert.Null(message);
             }
             Assert.Equal("rita", cls_Static.StrDecrypt(ConfigurationManager.ConnectionStrings["sBBUSER"].ConnectionString));

@@ -29,6 +29,16 @@ namespace VelleRix.Tests
             Application.DoEvents();
         }
 
+        /// <summary>A user's click with the mouse on a cell: the grid's own handling of the press comes first.</summary>
+        private static void MouseClick(DataGridView grid, int col, int row)
+        {
+            System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col, row, false);
+            MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { m });
+            Application.DoEvents();
+        }
+
         private static void AddTeacher(string number, string name, string note)
         {
             TestDb.Sql("INSERT INTO CSADPT (ADNUMB,ADNAME,ADFATH,ADLAST,ADSHRT,ADAENB,ADNACT,ADPHON,ADWSRM) VALUES (?,?,'F','L','','','','',?)",
@@ -82,7 +92,10 @@ namespace VelleRix.Tests
 
             f = Ui.OpenFromMenu("mnuTeacherXs", "frmXs_V2");
             Assert.Equal("X", Ui.Find<DataGridView>(f, "DGV").Rows[3].Cells[2].Value);
+            Ui.Click(f, "btnXs");
+            Assert.Equal(new[] { "40", "" }, new[] { "txtTXs", "txtTAvail" }.Select(t => Ui.Find<TextBox>(f, t).Text));
             Ui.Click(f, "btnClear");
+            Assert.Equal(new[] { "", "40" }, new[] { "txtTXs", "txtTAvail" }.Select(t => Ui.Find<TextBox>(f, t).Text));
             Ui.Answer(() => Ui.Click(f, "butSave"));
             Assert.Equal("0", Sql("SELECT COUNT(*) FROM CSANPT"));
         }
@@ -128,8 +141,16 @@ namespace VelleRix.Tests
             f.Close();
 
             f = Ui.OpenFromMenu("mnuClassXs", "frmClassXs");
-            Assert.Equal("X", Ui.Find<DataGridView>(f, "DGV").Rows[2].Cells[1].Value);
+            grid = Ui.Find<DataGridView>(f, "DGV");
+            Assert.Equal("X", grid.Rows[2].Cells[1].Value);
+            // The first click on the cell that is current on opening (Monday, 1st period).
+            MouseClick(grid, 0, 0);
+            Assert.Equal("X", grid.Rows[0].Cells[0].Value);
+            Assert.Equal("2", Ui.Find<TextBox>(f, "txtTXs").Text);
+            Ui.Click(f, "btnXs");
+            Assert.Equal("40", Ui.Find<TextBox>(f, "txtTXs").Text);
             Ui.Click(f, "btnClear");
+            Assert.Equal("", Ui.Find<TextBox>(f, "txtTXs").Text);
             Ui.Answer(() => Ui.Click(f, "butSave"));
             Assert.Equal("0", Sql("SELECT COUNT(*) FROM CSAMPT"));
         }

@@ -45,6 +45,15 @@ namespace VelleRix.Tests
             return (T)root.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Types the text into the box key by key, as a user does.</summary>
+        public static void Type(TextBox box, string text)
+        {
+            box.Text = "";
+            foreach (char c in text)
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+        }
+
         public static void Click(Control root, string buttonName)
         {
             Find<Button>(root, buttonName).PerformClick();

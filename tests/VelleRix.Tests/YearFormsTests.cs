@@ -98,7 +98,7 @@ namespace VelleRix.Tests
             {
                 f.Show();
                 Ui.Find<TextBox>(f, "txtBBUSER").Text = "admin";
-                Ui.Find<TextBox>(f, "txtBBPASW").Text = "admin";
+                Ui.Type(Ui.Find<TextBox>(f, "txtBBPASW"), "admin");
                 Ui.Click(f, "butOK");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
