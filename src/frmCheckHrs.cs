@@ -271,6 +271,12 @@ namespace VelleRix
         /// Grid rows are added by hand, not bound, so the combo filter and the complete/incomplete
         /// filter apply here.
         /// </summary>
+        private void DGV00_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            if (DGV00.Rows[e.RowIndex].Tag == null) return;
+            using (Brush br = new SolidBrush(DGV00.GridColor))
+                e.Graphics.FillRectangle(br, e.RowBounds.Left, e.RowBounds.Bottom - 5, e.RowBounds.Width, 5);
+        }
         private void Fill_Data00_DGV()
         {
             DGV00.Rows.Clear();
@@ -329,8 +335,13 @@ namespace VelleRix
                 DGV00.Rows[iRow].Cells[6].Value = (iRquH > 0 && iRquH == iRema) ? Properties.Resources.Checked : Properties.Resources.UnChecked;
 
                 // At a class/section change, the previous shown row gets a thicker divider to
-                // separate the groups.
-                if ((sAA != sAAPrev || sAB != sABPrev) && iRow > 0) DGV00.Rows[iRow - 1].DividerHeight = 5;
+                // separate the groups. Mono draws a row that has a divider empty, so there the row
+                // grows by the divider and DGV00_RowPostPaint draws the divider into it.
+                if ((sAA != sAAPrev || sAB != sABPrev) && iRow > 0)
+                {
+                    if (Type.GetType("Mono.Runtime") == null) DGV00.Rows[iRow - 1].DividerHeight = 5;
+                    else { DGV00.Rows[iRow - 1].Height += 5; DGV00.Rows[iRow - 1].Tag = "L"; }
+                }
 
                 sAAPrev = sAA;
                 sABPrev = sAB;
@@ -485,6 +496,7 @@ namespace VelleRix
             this.Column20});
             this.DGV00.Location = new System.Drawing.Point(16, 103);
             this.DGV00.Name = "DGV00";
+            this.DGV00.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.DGV00_RowPostPaint);
             this.DGV00.ReadOnly = true;
             this.DGV00.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.DGV00.RowHeadersVisible = false;

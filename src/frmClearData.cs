@@ -22,6 +22,15 @@ namespace VelleRix
             butCancel.Image = Properties.Resources.icon_No;
             butClear.Image = Properties.Resources.Delete_icon_48;
             pnlBottom.BackgroundImage = Properties.Resources.frm_Bottom;
+            // Mono does not draw FlatAppearance.CheckedBackColor: there each ticked choice takes
+            // that colour as its BackColor.
+            if (Type.GetType("Mono.Runtime") != null)
+                foreach (CheckBox chk in new[] { chkClasHrs00, chkXs00, chkDistrHrs00, chkTeachers00, chkTeacherSch00 })
+                {
+                    EventHandler ehColour = (s, ev) => chk.BackColor = chk.Checked ? chk.FlatAppearance.CheckedBackColor : Color.White;
+                    chk.CheckedChanged += ehColour;
+                    ehColour(chk, EventArgs.Empty);
+                }
         }
         private void frmClearData_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {

@@ -291,6 +291,7 @@ namespace VelleRix
             // Skip while bNACT00 is set: the code is changing checked states itself and the group
             // list must not be rebuilt mid-fill.
             if (bNACT00) return;
+            if (BUndo_FrozenClick((RadioButton)sender)) return;
             //--
             RadioButton rdSender = (RadioButton)sender;
             // CheckedChanged fires for the button being unchecked as well as the one being
@@ -349,9 +350,20 @@ namespace VelleRix
             if (indexF00 >= 0) arABNUMBs00[indexF00].Checked = true;
             else { ClasS00_Clear(); DGV00_CWH_Clear(); }
         }
+        /// <summary>
+        /// Mono's RadioButton toggles Checked on a click even with AutoCheck off, as the freeze
+        /// sets it; Windows ignores such a click, so it is undone here and the handler stops.
+        /// </summary>
+        private bool BUndo_FrozenClick(RadioButton rd)
+        {
+            if (rd.AutoCheck) return false;
+            bNACT00 = true; rd.Checked = !rd.Checked; bNACT00 = false;
+            return true;
+        }
         private void RdGrp_00_CheckedChanged(object sender, EventArgs e)
         {
             if (bNACT00) return;
+            if (BUndo_FrozenClick((RadioButton)sender)) return;
             //--
             ClasS00_Clear();
             DGV00_CWH_Clear();

@@ -110,6 +110,14 @@ namespace VelleRix
                     //
                     DataTable dtViewItems = new DataTable();
                     dtViewItems = cModel_DT_BBs.DT_BBs;
+                    // Mono's check box cell draws only bool values, not the columns' TrueValue
+                    // "T": there the two flags are handed to the grid as bool.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        foreach (string sF in new[] { "F01", "F02" })
+                        {
+                            dtViewItems.Columns[sF].ColumnName = sF + "_T";
+                            dtViewItems.Columns.Add(sF, typeof(bool), sF + "_T='T'");
+                        }
                     DGV00.DataSource = dtViewItems;
                 }
             }

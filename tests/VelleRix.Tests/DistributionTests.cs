@@ -205,5 +205,26 @@ namespace VelleRix.Tests
             Assert.Equal("Mathematics", rows.Rows[0].Cells["StrAENAME_D0H3"].Value);
             Assert.Equal("Music", rows.Rows[1].Cells["StrAENAME_D2H0"].Value);
         }
+
+        [Fact]
+        public void Freeze_keeps_the_grade_and_section_a_click_would_change_and_after_unfreezing_another_grade_can_be_chosen()
+        {
+            SchoolData();
+            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM,ACNOAB,ACCNAM) VALUES ('F','03','00','','','')");
+            Form f = Ui.OpenFromMenu("mnuDistrHrs", "frmDistrHrs");
+            RadioButton grade1 = Ui.Find<RadioButton>(f, "rdClas_01"), grade3 = Ui.Find<RadioButton>(f, "rdClas_03");
+            RadioButton sectionA = Ui.Find<RadioButton>(f, "rdGrp_00"), sectionB = Ui.Find<RadioButton>(f, "rdGrp_01");
+            Ui.Click(f, "butFreeze00");
+            foreach (RadioButton rd in new[] { grade3, sectionB, grade1, sectionA })
+                rd.PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { true, false, true, false }, new[] { grade1, grade3, sectionA, sectionB }.Select(rd => rd.Checked));
+            Assert.Equal("01 00", Ui.Find<GroupBox>(f, "grp00_AANUMBs").Tag + " " + Ui.Find<GroupBox>(f, "grp00_ABNUMBs").Tag);
+            Ui.Click(f, "butFreeze00");
+            grade3.PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { false, true }, new[] { grade1, grade3 }.Select(rd => rd.Checked));
+            Assert.Equal("03 00", Ui.Find<GroupBox>(f, "grp00_AANUMBs").Tag + " " + Ui.Find<GroupBox>(f, "grp00_ABNUMBs").Tag);
+        }
     }
 }
