@@ -267,16 +267,16 @@ namespace VelleRix
             Fill_Data00_DGV();
         }
 
-        /// <summary>
-        /// Grid rows are added by hand, not bound, so the combo filter and the complete/incomplete
-        /// filter apply here.
-        /// </summary>
         private void DGV00_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             if (DGV00.Rows[e.RowIndex].Tag == null) return;
             using (Brush br = new SolidBrush(DGV00.GridColor))
                 e.Graphics.FillRectangle(br, e.RowBounds.Left, e.RowBounds.Bottom - 5, e.RowBounds.Width, 5);
         }
+        /// <summary>
+        /// Grid rows are added by hand, not bound, so the combo filter and the complete/incomplete
+        /// filter apply here.
+        /// </summary>
         private void Fill_Data00_DGV()
         {
             DGV00.Rows.Clear();
