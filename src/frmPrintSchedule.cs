@@ -170,11 +170,11 @@ namespace VelleRix
             string sST, sT00, sMM00, sMM01;
             int iMM, iHB;
             string sTemp00 = "";
-            // Walks the period rows in APNUMB order. Only rows of type "H" count, and iHB is their
+            // Walks the period rows in APNUMB order. Rows of type "H" are hours, and iHB is their
             // hour index. Hour 0 starts at APSTIM, and every later hour starts where the previous
-            // one ended and lasts APMMNU minutes, so rows of any other type never move the clock.
-            // Example: APSTIM "0745" and three hours of 45 minutes give 7:45-8:30, 8:30-9:15 and
-            // 9:15-10:00. APSTIM must be exactly four digits in HHmm form or ParseExact throws.
+            // hour or break ended and lasts APMMNU minutes; a "B" row with minutes moves the clock
+            // by its length. Example: APSTIM "0745", three hours of 45 minutes and a 15-minute
+            // break after the second give 7:45-8:30, 8:30-9:15 and 9:30-10:15. APSTIM must be exactly four digits in HHmm form or ParseExact throws.
             // The hour-0 row must come before the others, because until then sTemp00 is empty and
             // parsing it throws. iHB must be below iMaxH or the array write throws.
             for ( int ij = 0; ij < DT00.Rows.Count; ij++ ) {
@@ -202,6 +202,7 @@ namespace VelleRix
                         sH01[ iHB ] = DateTime.ParseExact ( sTemp00, "HHmm", null ).ToString ( "H:mm" );
                     }
                 }
+                else if ( sT00 == "B" && iMM > 0 ) sTemp00 = DateTime.ParseExact ( sTemp00, "HHmm", null ).AddMinutes ( iMM ).ToString ( "HHmm" );
             }
 
             //........................
@@ -2364,6 +2365,7 @@ namespace VelleRix
                         sH01[ iHB ] = DateTime.ParseExact ( sTemp00, "HHmm", null ).ToString ( "H:mm" );
                     }
                 }
+                else if ( sT00 == "B" && iMM > 0 ) sTemp00 = DateTime.ParseExact ( sTemp00, "HHmm", null ).AddMinutes ( iMM ).ToString ( "HHmm" );
             }
 
             //........................

@@ -220,12 +220,13 @@ namespace VelleRix.Tests
             Assert.Equal("8", Cell(w, 67 + 14, 2));
             Ui.Find<CheckBox>(p, "chckOption").Checked = true;
             w = Excel(p, "butExtract");
-            Assert.Equal("8:00-8:45", Cell(w, 3, 2));
+            Assert.Equal(new[] { "8:00-8:45", "9:45-10:30", "12:10-12:55" }, new[] { Cell(w, 3, 2), Cell(w, 7, 2), Cell(w, 13, 2) });
 
             // Online: a column pair per class, the saved lesson left, the online one right.
             w = Excel(p, "butExtractOnline");
             Assert.Equal(new[] { "MA", "Rita Haddad", "AR", "SK" }, new[] { Cell(w, 3, 3), Cell(w, 4, 3), Cell(w, 19 + 4, 4), Cell(w, 19 + 5, 4) });
             Assert.Equal("AR", Cell(w, 35 + 6, 5));
+            Assert.Equal("9:45-10:30", Cell(w, 7, 2));
 
             // Side by side: days of 8 rows from row 3, subject and teacher in a column pair.
             Ui.Find<RadioButton>(p, "rbFormat2").Checked = true;
