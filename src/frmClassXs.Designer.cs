@@ -184,7 +184,7 @@ namespace VelleRix
             this.txtTTLHrs.ReadOnly = true;
             this.txtTTLHrs.Size = new System.Drawing.Size(117, 20);
             this.txtTTLHrs.TabIndex = 289;
-            this.txtTTLHrs.Text = "35";
+            this.txtTTLHrs.Text = "40";
             this.txtTTLHrs.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtTAvail

@@ -289,8 +289,8 @@ namespace VelleRix
         {
             if (cAA_ABNUMB00 == null) return;
             int iXs = 0;
-            // Only hours 0..7 are counted. 35 is the fixed total shown in txtTTLHrs, and the
-            // available figure is 35 minus the marks.
+            // Only hours 0..7 are counted. 40 (8 hours by 5 days) is the fixed total shown in
+            // txtTTLHrs, and the available figure is 40 minus the marks.
             for (int ii = 0; ii < 8; ii++)
             {
                 for (int jj = 0; jj < 5; jj++)
@@ -299,10 +299,10 @@ namespace VelleRix
                 }
             }
 
-            // The "###" format shows zero as an empty string. Example: 3 marks show "3" and "32";
-            // no marks leave txtTXs blank and show "35".
+            // The "###" format shows zero as an empty string. Example: 3 marks show "3" and "37";
+            // no marks leave txtTXs blank and show "40".
             txtTXs.Text = iXs.ToString("###");
-            txtTAvail.Text = (35 - iXs).ToString("#######");
+            txtTAvail.Text = (40 - iXs).ToString("#######");
         }
         // ****************
         // ** Clear_Data ***

@@ -148,9 +148,9 @@ namespace VelleRix.Tests
             Assert.Equal("X", grid.Rows[0].Cells[0].Value);
             Assert.Equal("2", Ui.Find<TextBox>(f, "txtTXs").Text);
             Ui.Click(f, "btnXs");
-            Assert.Equal("40", Ui.Find<TextBox>(f, "txtTXs").Text);
+            Assert.Equal(new[] { "40", "40", "" }, new[] { "txtTTLHrs", "txtTXs", "txtTAvail" }.Select(t => Ui.Find<TextBox>(f, t).Text));
             Ui.Click(f, "btnClear");
-            Assert.Equal("", Ui.Find<TextBox>(f, "txtTXs").Text);
+            Assert.Equal(new[] { "", "40" }, new[] { "txtTXs", "txtTAvail" }.Select(t => Ui.Find<TextBox>(f, t).Text));
             Ui.Answer(() => Ui.Click(f, "butSave"));
             Assert.Equal("0", Sql("SELECT COUNT(*) FROM CSAMPT"));
         }
