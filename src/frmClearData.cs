@@ -77,6 +77,9 @@ namespace VelleRix
                         sCmd = "DELETE FROM CSANPT";
                         oCmd.CommandText = sCmd;
                         oCmd.ExecuteNonQuery();
+                        sCmd = "DELETE FROM CSAQPT";
+                        oCmd.CommandText = sCmd;
+                        oCmd.ExecuteNonQuery();
                     }
                     if (chkTeacherSch00.Checked)
                     {

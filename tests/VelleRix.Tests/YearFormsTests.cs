@@ -78,6 +78,7 @@ namespace VelleRix.Tests
         {
             AddTimetable();
             TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000001','01','00','0000000001','5')");
+            TestDb.Sql("INSERT INTO CSAQPT (AQADNB,AQDAYB,AQHOUR,AQMSBB) VALUES ('0000000001','0','1','M')");
             Form f = Ui.OpenFromMenu("mnuClearData", "frmClearData");
             CheckBox teachers = Ui.Find<CheckBox>(f, "chkTeachers00"), hours = Ui.Find<CheckBox>(f, "chkTeacherSch00");
             teachers.Checked = true;
@@ -87,7 +88,7 @@ namespace VelleRix.Tests
             Ui.Answer(() => Ui.Click(f, "butClear"), DialogResult.Cancel);
             Assert.Equal(1, Count("CSAOPT"));
             Ui.Answer(() => Ui.Click(f, "butClear"));
-            Assert.Equal(0, Count("CSADPT") + Count("CSAHPT") + Count("CSANPT") + Count("CSAOPT"));
+            Assert.Equal(0, Count("CSADPT") + Count("CSAHPT") + Count("CSANPT") + Count("CSAQPT") + Count("CSAOPT"));
             Assert.Equal(1, Count("CSAEPT"));
         }
 
