@@ -179,6 +179,7 @@ namespace VelleRix
 
                 if (rb.Checked)
                 {
+                    lblClasD.Text = rb.Text;
                     string sAAELAN = SwELAN.Checked ? "F" : "E";
 
                     Fill_Data00(sAAELAN, sAANUMB00);
