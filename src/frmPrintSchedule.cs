@@ -174,7 +174,8 @@ namespace VelleRix
             // hour index. Hour 0 starts at APSTIM, and every later hour starts where the previous
             // hour or break ended and lasts APMMNU minutes; a "B" row with minutes moves the clock
             // by its length. Example: APSTIM "0745", three hours of 45 minutes and a 15-minute
-            // break after the second give 7:45-8:30, 8:30-9:15 and 9:30-10:15. APSTIM must be exactly four digits in HHmm form or ParseExact throws.
+            // break after the second give 7:45-8:30, 8:30-9:15 and 9:30-10:15. APSTIM must be
+            // exactly four digits in HHmm form or ParseExact throws.
             // The hour-0 row must come before the others, because until then sTemp00 is empty and
             // parsing it throws. iHB must be below iMaxH or the array write throws.
             for ( int ij = 0; ij < DT00.Rows.Count; ij++ ) {

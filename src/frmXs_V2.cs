@@ -117,9 +117,9 @@ namespace VelleRix
                             }
                         }
                         // Rows share the grid height left under the header evenly, by integer
-                        // division. For example, 197 pixels over 9 rows gives 21 each. On Windows the
-                        // last row is 2 pixels shorter so it fits with scroll bars turned off; Mono
-                        // draws no text in a row that short, so there it keeps its height.
+                        // division. For example, 197 pixels over 9 rows gives 21 each. On Windows
+                        // the last row is 2 pixels shorter so it fits with scroll bars turned off;
+                        // Mono draws no text in a row that short, so there it keeps its height.
                         for (int r = 0; r < DGV.Rows.Count; r++) DGV.Rows[r].Height = (DGV.Height - DGV.ColumnHeadersHeight) / DGV.Rows.Count;
                         I01 = DGV.Rows.Count - 1;
                         if (Type.GetType("Mono.Runtime") == null) DGV.Rows[I01].Height = DGV.Rows[I01].Height - 2;
