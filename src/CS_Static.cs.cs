@@ -137,7 +137,7 @@ namespace VelleRix
 
         public static string GetAppPath()
         {
-            return System.IO.Directory.GetCurrentDirectory();
+            return AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar, System.IO.Path.AltDirectorySeparatorChar);
         }
 
         #region ~ Help classes ~
@@ -428,8 +428,8 @@ namespace VelleRix
         public static void SortDataTable(DataTable dt, String sort)
         {
             DataTable dtTemp = dt.Clone();
-            int rCount = dt.Rows.Count;
             DataRow[] drr = dt.Select(null, sort);
+            int rCount = drr.Length;
             for (int i = 0; i < rCount; i++)
             {
                 object[] objs = new object[dt.Columns.Count];
