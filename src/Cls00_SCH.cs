@@ -691,6 +691,12 @@ namespace VelleRix
             for (int k = 0; k < 5; k++)
             {
                 for (int h = 0; h < 8; h++)
+                    asMs[k, h] = "";
+            }
+
+            for (int k = 0; k < 5; k++)
+            {
+                for (int h = 0; h < 8; h++)
                     asClasses[k, h] = "";
             }
 
