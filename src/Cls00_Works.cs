@@ -221,11 +221,13 @@ namespace VelleRix
                 for (var j = 0; j < 8; j++)
                 {
                     cHour = acHours[i, j];
-                    if (cHour.StrADNUMB.Length == 0) continue;
-                    cHour.StrADNUMB = "";
-                    cHour.StrADNAME = "";
-                    cHour.StrAENUMB = "";
-                    cHour.StrAENAME = "";
+                    if (cHour.StrADNUMB.Length > 0)
+                    {
+                        cHour.StrADNUMB = "";
+                        cHour.StrADNAME = "";
+                        cHour.StrAENUMB = "";
+                        cHour.StrAENAME = "";
+                    }
                     //OL
                     cHour = acHours_OL[i, j];
                     if (cHour.StrADNUMB.Length == 0) continue;
