@@ -87,7 +87,7 @@ namespace VelleRix.Presenters
 
             // The father's name is left out when ADFATH is blank; e.g. ADNAME 'A', ADFATH ' ',
             // ADLAST 'C' gives 'A C'.
-            string psfldFullName = " SWITCH((ADFATH=NULL OR TRIM(ADFATH)=''),RTRIM(ADNAME)+' '+TRIM(ADLAST),True,RTRIM(ADNAME)+' '+TRIM(ADFATH)+' '+TRIM(ADLAST))";
+            string psfldFullName = " SWITCH((ADFATH IS NULL OR TRIM(ADFATH)=''),RTRIM(ADNAME)+' '+TRIM(ADLAST),True,RTRIM(ADNAME)+' '+TRIM(ADFATH)+' '+TRIM(ADLAST))";
             pmdbComd.Parameters.Clear();
             // An empty subject number lists all active teachers and binds no parameter.
             if (psAENUMB.Length == 0)
@@ -97,7 +97,7 @@ namespace VelleRix.Presenters
                 // A teacher matches by main subject ADAENB or by any CSAJPT row for them. The same
                 // value is bound twice because each ? takes its own positional parameter.
                 pSQLStr = "SELECT" + psfldFullName + " AS F00,ADNUMB AS F01 FROM CSADPT " +
-                    "LEFT JOIN CSAJPT ON CSADPT.ADNUMB=CSAJPT.AJADNB WHERE ADNACT<>'Y' AND (ADAENB=? OR AJAENB=?"
+                    "WHERE ADNACT<>'Y' AND (ADAENB=? OR ADNUMB IN (SELECT AJADNB FROM CSAJPT WHERE AJAENB=?)"
                     + ") ORDER BY RTRIM(ADNAME)+' '+TRIM(ADFATH)+' '+TRIM(ADLAST)";
                 pmdbComd.Parameters.AddWithValue("@ADAENB", psAENUMB);
                 pmdbComd.Parameters.AddWithValue("@AJAENB", psAENUMB);
@@ -126,7 +126,7 @@ namespace VelleRix.Presenters
             string pSQLStr = "SELECT ADAILY AS sADAILY,ADMALY AS sADMALY,RTRIM(ADNAME) AS F00," +
                 "RTRIM(ADFATH) AS F01,RTRIM(ADLAST) AS F02,RTRIM(ADSHRT) AS F03,RTRIM(AENAME) AS F04," +
                 "FORMAT(ADPHON,'00-000000') AS F07,ADEMAI AS sADEMAI,ADTYPE AS sADTYPE,"
-                + ADNACT_Inc + " AS F05,ADNUMB AS F06,STR(sAHHRSB)+' / '+STR(sAOAENB+sASAENB) AS FCount" +
+                + ADNACT_Inc + " AS F05,ADNUMB AS F06,STR(IIF(sAHHRSB IS NULL,0,sAHHRSB))+' / '+STR(IIF(sAOAENB IS NULL,0,sAOAENB)+IIF(sASAENB IS NULL,0,sASAENB)) AS FCount" +
                 " FROM (((CSADPT LEFT JOIN CSAEPT ON CSADPT.ADAENB=CSAEPT.AENUMB) " +
                     "LEFT JOIN (SELECT COUNT(AOAENB) AS sAOAENB,AOADNB FROM CSAOPT "
                     + " GROUP BY AOADNB) T01 ON CSADPT.ADNUMB = T01.AOADNB "

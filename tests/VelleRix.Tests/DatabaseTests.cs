@@ -53,6 +53,10 @@ namespace VelleRix.Tests
                 Assert.Equal("01-234567", dt.Rows[0]["F07"]);
                 Assert.Equal(" 18 /  2", dt.Rows[0]["FCount"]);
                 Assert.Equal("Rita Haddad", CSADPTPresenter.cModel_DT_ADs_All(cmd).DT_ADs_ALL.Rows[0]["F00"]);
+                // Hours with no lessons placed yet.
+                AddTeacher("0000000002", "Sami", "Saad", "");
+                TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F','0000000002','01','00','0000000001','5')");
+                Assert.Equal(" 5 /  0", CSADPTPresenter.cModel_DT_ADs_WHEREs(cmd, "sa", "", "", "", "", "", false).DT_ADs_WHEREs.Rows[0]["FCount"]);
             }
         }
 
