@@ -45,9 +45,9 @@ namespace VelleRix.Presenters
         #region
         public static cls_Model_int_AEs cModel_iTop_AEs(OleDbCommand pmdbComd)
         {
-            // The next subject number is one more than the numeric value of the last AENUMB in
-            // sort order, or 1 when the table is empty.
-            string pSQLStr = "SELECT TOP 1 (val(AENUMB)+1) FROM CSAEPT ORDER BY AENUMB DESC";
+            // The next subject number is one more than the largest numeric value of AENUMB,
+            // or 1 when the table is empty.
+            string pSQLStr = "SELECT TOP 1 (val(AENUMB)+1) FROM CSAEPT ORDER BY val(AENUMB) DESC";
             pmdbComd.CommandText = pSQLStr;
             object o = pmdbComd.ExecuteScalar();
             int pRET = (o == null || o == DBNull.Value) ? 1 : cls_Static.IntValue(o.ToString());
