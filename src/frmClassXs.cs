@@ -268,6 +268,7 @@ namespace VelleRix
         // ****************
         private void Fill_Data()
         {
+            if (cAA_ABNUMB00 == null) return;
             string sTyp;
             int iHour;
             for (int ii = 0; ii < DGV.Rows.Count; ii++)
@@ -334,6 +335,7 @@ namespace VelleRix
         // ##########################
         private void BtnClear_Click(object sender, EventArgs e)
         {
+            if (cAA_ABNUMB00 == null) return;
             string sTyp;
             int iHour;
             for (int ii = 0; ii < DGV.Rows.Count; ii++)

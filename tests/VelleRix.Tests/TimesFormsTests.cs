@@ -130,8 +130,13 @@ namespace VelleRix.Tests
         [Fact]
         public void Class_unavailability_marks_a_slot_saves_it_shows_it_again_and_clears_it()
         {
-            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM) VALUES ('E','01','00','')");
+            // With no section yet, Clear and Save have nothing to work on.
             Form f = Ui.OpenFromMenu("mnuClassXs", "frmClassXs");
+            Ui.Click(f, "btnClear");
+            Ui.Answer(() => Ui.Click(f, "butSave"));
+            f.Close();
+            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM) VALUES ('E','01','00','')");
+            f = Ui.OpenFromMenu("mnuClassXs", "frmClassXs");
             Assert.Equal("Grade 1 A", Ui.Find<TextBox>(f, "txtAA_ABNAME00").Text);
             DataGridView grid = Ui.Find<DataGridView>(f, "DGV");
             CellClick(grid, 1, 2);
