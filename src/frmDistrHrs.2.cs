@@ -463,7 +463,7 @@ namespace VelleRix
                 c00_Hour = clsAAB.CGet_Hour_OL(iDAYB, iHOUR);
 
                 c00_Hour.StrADNUMB = dr00.GetValue(dr00.GetOrdinal("ASADNB")).ToString().Trim();
-                c00_Hour.StrADNAME = dr00.GetValue(dr00.GetOrdinal("ADSHRT")).ToString().Trim();
+                c00_Hour.StrADNAME = dr00.GetValue(dr00.GetOrdinal("F_ADSHRT")).ToString().Trim();
                 c00_Hour.StrAENUMB = dr00.GetValue(dr00.GetOrdinal("ASAENB")).ToString().Trim();
                 c00_Hour.StrAENAME = dr00.GetValue(dr00.GetOrdinal("AESHRT")).ToString().Trim();
 
