@@ -42,6 +42,7 @@ namespace VelleRix
             // The drop handlers branch on it.
             this.iRowDrag00_CT = -1;
 
+            this.iRowDrag00_CWH_OL = -1;
             this.iRowDrag00_CWH = e.RowIndex;
             this.iColDrag00_CWH = e.ColumnIndex;
             // Cleared first so that setting the same cell again still counts as a change of
@@ -71,6 +72,7 @@ namespace VelleRix
 
             this.iRowDrag00_CT = -1;
 
+            this.iRowDrag00_CWH = -1;
             this.iRowDrag00_CWH_OL = e.RowIndex;
             this.iColDrag00_CWH_OL = e.ColumnIndex;
             DGV00_CWH_OL.CurrentCell = null;
