@@ -391,9 +391,11 @@ namespace VelleRix
                         if (cAA_ABNUMB00.IGet_CrsTeachCount(cTeacherCG.StrAENUMB) == 1)
                         {
                             if (cAA_ABNUMB00.CGet_Hour(j, k).StrADNUMB == cTeacherCG.StrADNUMB && cAA_ABNUMB00.CGet_Hour(j, k).StrAENUMB == cTeacherCG.StrAENUMB)
+                            {
                                 iTA_Count++;
 
-                            ADD_iDHs(iDFixs, j);
+                                ADD_iDHs(iDFixs, j);
+                            }
                         }
                     }
                 }
