@@ -23,10 +23,12 @@ namespace VelleRix
             int iHrTo_Loop = cAA_ABNUMB00.Get_iToHr(chk00_Hr7Free.Checked, piD, 0, 0);
             
             // The bound is 6 rather than 7 because each step also reads hour iHr_Loop + 1. With
-            // hours 0 to 6, the last pair starts at 5. Unlike passes 2 to 4, this pass does not
-            // skip locked source hours.
+            // hours 0 to 6, the last pair starts at 5. Like passes 2 to 4, this pass skips locked
+            // source hours.
             for (int iHr_Loop = 0; iHr_Loop < 6; iHr_Loop++)        //Method 1 - Best Day - only one day
             {
+                if (cAA_ABNUMB00.CGet_Hour(piD, iHr_Loop).BoLocked)
+                    continue;
 
 
                 // An X on either hour of the pair rules the pair out.
@@ -191,7 +193,7 @@ namespace VelleRix
             }
 
 
-            // This pass repeats pass 1 but skips locked source hours. The neighbour tests compare
+            // This pass repeats pass 1 and also skips locked source hours. The neighbour tests compare
             // against the target hour, which matches the source in both fields by this point.
             for (int iHr_Loop = 0; iHr_Loop < 6; iHr_Loop++)        //Method 2 - Other Day - only one day
             {
@@ -627,6 +629,10 @@ namespace VelleRix
             conn.Open();
             System.Data.OleDb.OleDbCommand cmd = conn.CreateCommand();
             string sCmdText;
+            System.Data.OleDb.OleDbTransaction trans = conn.BeginTransaction();
+            cmd.Transaction = trans;
+            try
+            {
 
 
             // The tables match the in-memory timetable only because they are cleared before the
@@ -752,6 +758,13 @@ namespace VelleRix
                 }
             }
 
+                trans.Commit();
+            }
+            catch
+            {
+                trans.Rollback();
+                throw;
+            }
             cmd.Dispose();
             conn.Dispose();
         }

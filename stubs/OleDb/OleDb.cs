@@ -71,6 +71,11 @@ namespace System.Data.OleDb
             return new OleDbCommand("", this);
         }
 
+        public OleDbTransaction BeginTransaction()
+        {
+            return new OleDbTransaction(cn.BeginTransaction());
+        }
+
         /// <summary>
         /// "Tables" lists the user tables (TABLE_NAME at index 2); "Columns" lists the columns of
         /// the table named in restrictions[2] (COLUMN_NAME).
@@ -153,6 +158,26 @@ namespace System.Data.OleDb
         }
     }
 
+    public sealed class OleDbTransaction
+    {
+        private readonly SqliteTransaction transaction;
+
+        internal OleDbTransaction(SqliteTransaction transaction)
+        {
+            this.transaction = transaction;
+        }
+
+        public void Commit()
+        {
+            transaction.Commit();
+        }
+
+        public void Rollback()
+        {
+            transaction.Rollback();
+        }
+    }
+
     public sealed class OleDbCommand : IDisposable
     {
         private readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
@@ -171,6 +196,9 @@ namespace System.Data.OleDb
         public string CommandText { get; set; }
 
         public OleDbConnection Connection { get; set; }
+
+        // SQLite runs every command of the connection inside its open transaction.
+        public OleDbTransaction Transaction { get; set; }
 
         public OleDbParameterCollection Parameters
         {
