@@ -38,6 +38,7 @@ namespace VelleRix
             {
                 if (psELAN == "E") str = "عربي - انكليزي"; else str = "عربي - فرنسي";
             }
+            else str = "";
             RptParameters[5] = new ReportParameter("psELAN_D", str);
 
             string strCon = ConfigurationManager.ConnectionStrings["sConString"].ConnectionString;
