@@ -244,6 +244,9 @@ namespace VelleRix
                 using (OleDbCommand Cmd = new OleDbCommand(sSQL, Con))
                 {
                     Cmd.ExecuteNonQuery();
+                    Cmd.CommandText = "DELETE FROM CSAUPT WHERE AUATID=?";
+                    Cmd.Parameters.AddWithValue("@AUATID", iATIDBB.ToString());
+                    Cmd.ExecuteNonQuery();
                 }
             }
         }

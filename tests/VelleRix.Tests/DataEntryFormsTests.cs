@@ -256,6 +256,12 @@ namespace VelleRix.Tests
             l = Ui.Find<CheckedListBox>(f, "chkATNUMBs01_F");
             Assert.Equal("Grade 3 B,Grade 3 A", Items(l));
             Assert.Equal("0", Checked(l));
+
+            // Deleting the floor frees its section.
+            f = Open("mnuFloors", "frmFloors");
+            Ui.Click(f, "butUpd00");
+            Ui.Answer(() => Ui.Click(f, "butDel01"));
+            Assert.Equal("", Rows("SELECT AUATID FROM CSAUPT"));
         }
     }
 }
