@@ -187,7 +187,7 @@ namespace VelleRix {
                             Visible = true
                         };
 
-                        Workbook oWB = oXL.Workbooks.Add("workbook");
+                        Workbook oWB = oXL.Workbooks.Add(Type.Missing);
                         Worksheet oSheet = (Worksheet)oWB.Sheets["sheet1"];
                         // Right-to-left view, so column 1 is the rightmost column.
                         oSheet.DisplayRightToLeft = true;
