@@ -14,6 +14,15 @@ namespace VelleRix
             InitializeComponent();
             Initialize_User();
         }
+        private static string ColumnType(DataRow myField)
+        {
+            int iSize = Convert.ToInt32(myField["ColumnSize"]);
+            if ((Type)myField["DataType"] != typeof(string))
+                return "varchar(255)";
+            if (iSize > 255 || iSize <= 0)
+                return "memo";
+            return "varchar(" + iSize.ToString() + ")";
+        }
         private void Initialize_User() {
             this.BackgroundImage = Properties.Resources.New_Pic01;
         }
@@ -60,6 +69,8 @@ namespace VelleRix
             string sDB_Folder = System.IO.Directory.GetCurrentDirectory() + @"\" + iY1.ToString("0000") + "_" + (iY1 + 1).ToString("0000");
             System.IO.Directory.CreateDirectory(sDB_Folder);
             string sConPath = sDB_Folder + @"\DB_Schedule_B.accdb";
+            if (System.IO.File.Exists(sConPath))
+                System.IO.File.Delete(sConPath);
             //************create access DB
             ADOX.Catalog CatalogGlobal = new ADOX.Catalog();
             string connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + sConPath;
@@ -69,6 +80,8 @@ namespace VelleRix
             OleDbConnection MConnection = new OleDbConnection(sCon);
             MConnection.Open();
             OleDbCommand MCmd = MConnection.CreateCommand();
+            OleDbTransaction MTrans = MConnection.BeginTransaction();
+            MCmd.Transaction = MTrans;
             string sSchoolNum = cls_Static.StrDecrypt(System.Configuration.ConfigurationManager.ConnectionStrings["sBANUMB"].ConnectionString);
             // The current year is marked done before the next one is registered, so the new row is
             // never the one updated.
@@ -97,7 +110,6 @@ namespace VelleRix
             MCmd.ExecuteNonQuery();
             MCmd.Parameters.Clear();
             MCmd.Dispose();
-            MConnection.Dispose();
             //*******create new database file
             //*********tables
             string sCon1 = System.Configuration.ConfigurationManager.ConnectionStrings["sConString"].ConnectionString;
@@ -138,14 +150,14 @@ namespace VelleRix
                 {
                     if (sFields.Length == 0)
                     {
-                        // Every column is created as varchar of its source ColumnSize, whatever
+                        // Every column is created as text, whatever
                         // its original type. This is why the rows are copied as trimmed strings.
-                        sFields = myField["ColumnName"].ToString() + " varchar(" + myField["ColumnSize"].ToString() + ")";
+                        sFields = myField["ColumnName"].ToString() + " " + ColumnType(myField);
                         sFields1 = myField["ColumnName"].ToString();
                     }
                     else
                     {
-                        sFields = sFields + "," + myField["ColumnName"].ToString() + " varchar(" + myField["ColumnSize"].ToString() + ")";
+                        sFields = sFields + "," + myField["ColumnName"].ToString() + " " + ColumnType(myField);
                         sFields1 = sFields1 + "," + myField["ColumnName"].ToString();
                     }
 
@@ -195,6 +207,8 @@ namespace VelleRix
             MReader.Dispose();
             MCmd.Dispose();
             DBConnection.Dispose();
+            MTrans.Commit();
+            MConnection.Dispose();
             pbar01.Visible = false;
             lblMsg.Text = "";
             pbar01.Value = 0;
