@@ -102,7 +102,7 @@ namespace VelleRix
                     // The workbook is never saved or closed here. It stays open in Excel for the
                     // user.
                     excelApp.Visible = true; //false = invisible
-                    Excel.Workbook wb = excelApp.Workbooks.Add("workbook");
+                    Excel.Workbook wb = excelApp.Workbooks.Add(Type.Missing);
                     Excel.Worksheet ws;
                     ws = (Excel.Worksheet)wb.Sheets["sheet1"];
                     // Right-to-left layout suits the Arabic headings, so column 1 appears at the
