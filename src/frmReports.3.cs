@@ -203,13 +203,13 @@ namespace VelleRix {
                     //================================
                     //اسطر الايام والفترات
                     //===================
-                    int[] iDays = new int[5] { 4, 12 + iCountA, 20 + iCountA * 2, 28 + iCountA * 3, 36 + iCountA * 4 };
+                    int[] iDays = new int[5] { 4, 4 + (iMaxHour + iCountA), 4 + (iMaxHour + iCountA) * 2, 4 + (iMaxHour + iCountA) * 3, 4 + (iMaxHour + iCountA) * 4 };
                     iAll = 0;sA = "";
                     sB = cls_Static.StrDecrypt(ConfigurationManager.ConnectionStrings["sFriday_NAME"].ConnectionString);
                     for (int j = 0; j < 5; j++) {
-                        // The day name is merged down the whole block, with 8 rows plus one row
-                        // for each break.
-                        range = xSheet.get_Range(xSheet.Cells[iDays[j], 1], xSheet.Cells[iDays[j] + 7 + iCountA, 1]);
+                        // The day name is merged down the whole block, with one row per period
+                        // plus one row for each break.
+                        range = xSheet.get_Range(xSheet.Cells[iDays[j], 1], xSheet.Cells[iDays[j] + iMaxHour - 1 + iCountA, 1]);
                         range.MergeCells = true;
                         range.Orientation = 90;
                         if (j == 0)sA = "الاثنين";
@@ -346,7 +346,7 @@ namespace VelleRix {
 
                     // The borders cover every period row, from row 4 to the last row of the fifth
                     // day, in columns 2 to iCell.
-                    range = xSheet.get_Range(xSheet.Cells[4, 2],xSheet.Cells[iDays[4]+7+iCountA,iCell]);
+                    range = xSheet.get_Range(xSheet.Cells[4, 2],xSheet.Cells[iDays[4]+iMaxHour-1+iCountA,iCell]);
                     range.HorizontalAlignment = EXCEL.Constants.xlCenter;
                     range.VerticalAlignment = EXCEL.Constants.xlCenter;
                     range.Borders[EXCEL.XlBordersIndex.xlEdgeTop].LineStyle = EXCEL.XlLineStyle.xlContinuous;
@@ -370,7 +370,7 @@ namespace VelleRix {
                         range.Borders[EXCEL.XlBordersIndex.xlEdgeTop].Weight = EXCEL.XlBorderWeight.xlThick;
                         // A thick bottom line marks the last row of the day, including its break
                         // rows.
-                        range = xSheet.get_Range(xSheet.Cells[iDays[j] + 7, 1], xSheet.Cells[iDays[j] + 7 + iCountA, iCell]);
+                        range = xSheet.get_Range(xSheet.Cells[iDays[j] + iMaxHour - 1, 1], xSheet.Cells[iDays[j] + iMaxHour - 1 + iCountA, iCell]);
                         range.Borders[EXCEL.XlBordersIndex.xlEdgeBottom].Weight = EXCEL.XlBorderWeight.xlThick;
                         
                     }
