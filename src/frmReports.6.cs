@@ -74,8 +74,8 @@ namespace VelleRix
                     // Without a last name this avoids a trailing space. The same expression is
                     // reused in ORDER BY so the list sorts by the shown name.
                     string sADNAMEs = "SWITCH(ADLAST='',ADNAME,true,ADNAME+' '+ADLAST)";
-                    // The semester test is on the teacher through the subquery, not on the outer
-                    // CSAHPT row itself.
+                    // The semester test is on the outer CSAHPT row and on the teacher through the
+                    // subquery.
                     myOleCommand.CommandText = "SELECT ADNUMB,"
                                                 + sADNAMEs + " AS sADNAMEs,"
                                                 + "AHAANB,AHABNB,ADNACT,ADTYPE FROM "
@@ -83,12 +83,13 @@ namespace VelleRix
                                                 + "AND CSAHPT.AHAANB=CSAAPT.AANUMB) LEFT JOIN CSABPT ON CSAHPT.AHABNB=CSABPT.ABNUMB) LEFT JOIN "
                                                 + "CSACPT ON CSAHPT.AHELAN=CSACPT.ACELAN AND CSAHPT.AHABNB=CSACPT.ACABNB AND CSAHPT.AHAANB=CSACPT.ACAANB"
                                                 + " WHERE AHAANB=? "
-                                                + "AND AHABNB=? AND ADNACT<>'Y' "
+                                                + "AND AHABNB=? AND ADNACT<>'Y' AND CSAHPT.AHELAN=? "
                                                 + "AND ADNUMB IN (SELECT AHADNB FROM CSAHPT WHERE AHELAN=?) ORDER BY " + sADNAMEs;
-                    // OLE DB binds "?" markers by position, so these three must stay in the order
-                    // grade, section, semester; the names are ignored.
+                    // OLE DB binds "?" markers by position, so these four must stay in the order
+                    // grade, section, semester, semester; the names are ignored.
                     myOleCommand.Parameters.AddWithValue("@AHAANB", sSelectedGradeNumber);
                     myOleCommand.Parameters.AddWithValue("@AHABNB", sSelectedDevisionNumber);
+                    myOleCommand.Parameters.AddWithValue("@AHELAN", sELAN);
                     myOleCommand.Parameters.AddWithValue("@AHELAN", sELAN);
 
                     DataTable myTable = new DataTable();
