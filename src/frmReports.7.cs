@@ -418,7 +418,7 @@ namespace VelleRix
                             rng = (Microsoft.Office.Interop.Excel.Range)WS.Cells[MtCnt, LastColAt + 2];
                             // The grand total adds the English and French totals to its left as a
                             // formula, so it follows later edits to either cell.
-                            rng.Value2 = "=RC[-1]+RC[-2]";
+                            rng.FormulaR1C1 = "=RC[-1]+RC[-2]";
                         }
                         rng = (Microsoft.Office.Interop.Excel.Range)WS.Cells[FirstRow, 1];
                         rng.Select();
@@ -469,7 +469,7 @@ namespace VelleRix
                             rng = (Microsoft.Office.Interop.Excel.Range)WS.Cells[MtCnt, 5];
                             rng.Value2 = (int)StatTb.Rows[x]["EN"];
                             rng = (Microsoft.Office.Interop.Excel.Range)WS.Cells[MtCnt, 6];
-                            rng.Value2 = "=RC[-1]+RC[-2]";
+                            rng.FormulaR1C1 = "=RC[-1]+RC[-2]";
                         }
 
                         // With no subjects, MtCnt equals BoundRow, and only the header row is

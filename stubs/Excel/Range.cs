@@ -97,6 +97,14 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
+        // The formula is written to the cells as its text, as Value2 writes any text; nothing
+        // computes it.
+        public object FormulaR1C1
+        {
+            get { return Value2; }
+            set { Value2 = value; }
+        }
+
         public object MergeCells { get; set; }
 
         public object HorizontalAlignment { get; set; }
