@@ -40,7 +40,7 @@ namespace VelleRix
             excel.Visible = true;
             Excel.Application xlApp = excel;
 
-            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add("workbook");
+            Excel.Workbook xlWorkBook = xlApp.Workbooks.Add(Type.Missing);
             Excel.Worksheet xlWorkSheet;
             Excel.Range aRange;
 
