@@ -89,7 +89,7 @@ namespace VelleRix
 
                     iTmp = -1;
 
-                    for (i = 0; i < 8; i++)
+                    for (i = 0; i < iMaxLine; i++)
                     {
                         iTmp++;
                         AryLine20[i] = iTmp;
@@ -126,7 +126,7 @@ namespace VelleRix
                     var objExcel = new Microsoft.Office.Interop.Excel.ApplicationClass();
                     objExcel.Visible = true;
 
-                    var objWorkbook = objExcel.Workbooks.Add("workbook");
+                    var objWorkbook = objExcel.Workbooks.Add(System.Type.Missing);
                     var objSheet = (Microsoft.Office.Interop.Excel.Worksheet)objWorkbook.Sheets["sheet1"];
                     objSheet.DisplayRightToLeft = true;
 
@@ -213,7 +213,7 @@ namespace VelleRix
                         objRange.VerticalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter; objRange.Font.Bold = true;
                         objRange.BorderAround(Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous, Microsoft.Office.Interop.Excel.XlBorderWeight.xlThin, Microsoft.Office.Interop.Excel.XlColorIndex.xlColorIndexAutomatic, System.Type.Missing);
 
-                        for (l = 0; l < 8; l++)
+                        for (l = 0; l < iMaxLine; l++)
                             {
                             objRange = (Microsoft.Office.Interop.Excel.Range)objSheet.Cells[AryOut[j] + AryLine20[l], 2];
                             objRange.set_Item(1, 1, l + 1);
