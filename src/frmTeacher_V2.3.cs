@@ -118,7 +118,7 @@ namespace VelleRix
                     xExcel       = new Excel.ApplicationClass();
                     xExcel.Visible = true;
 
-                    xBook        = xExcel.Workbooks.Add("workbook");
+                    xBook        = xExcel.Workbooks.Add(Type.Missing);
                     xSheet       = (Excel.Worksheet)xBook.Sheets[1];
 
                     xSheet.Name  = "ارقام هواتف الاساتذة";
