@@ -62,7 +62,7 @@ namespace VelleRix
                     }
                     var ExlApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
                     ExlApp.Visible = true;
-                    var ExlBook = ExlApp.Workbooks.Add("workbook");
+                    var ExlBook = ExlApp.Workbooks.Add(Type.Missing);
                     Microsoft.Office.Interop.Excel.Worksheet ExlSheet = (Microsoft.Office.Interop.Excel.Worksheet)ExlBook.Sheets[1];
                     ExlSheet.Name = "IBAN";
                     // With right-to-left display on, column 1 appears at the right edge, matching
