@@ -487,6 +487,7 @@ namespace VelleRix
                 // because the grid is not refreshed until the edit tab is closed.
                 int i = DGV00.CurrentRow.Index;
                 if (i < 0) return;
+                if (!Validate_txtADPHON01()) { txtADPHON01.Focus(); return; }
 
                 Upd_Data01(i);
 
@@ -498,6 +499,8 @@ namespace VelleRix
                 DialogResult Dr = MessageBox.Show("Confirm ? ", "Save Data", MessageBoxButtons.OKCancel);
                 if (Dr != System.Windows.Forms.DialogResult.OK)
                     return;
+
+                if (!Validate_txtADPHON01()) { txtADPHON01.Focus(); return; }
 
                 Save_Data01();
 

@@ -103,6 +103,7 @@ namespace VelleRix.Tests
             Assert.Equal(2, texts.Count);
             Assert.Contains("03555666", texts[1]);
             Assert.Equal(0, Count("SELECT COUNT(*) FROM CSADPT"));
+            Assert.Equal("Rita", Ui.Find<TextBox>(f, "txtADNAME01").Text);
         }
 
         [Fact]
