@@ -1275,12 +1275,13 @@ namespace VelleRix
                     for (int i = 0; i < chk00_ADNUMBs.Items.Count; i++)
                     {
                         ADnumb = DT00.Rows[i]["F01"].ToString();
-                        sql = "SELECT TOP 1 AHAANB FROM CSAHPT WHERE AHADNB=? AND AHAANB=? ";
+                        sql = "SELECT TOP 1 AHAANB FROM CSAHPT WHERE AHADNB=? ";
+                        if (psAANUMBs.Length > 0 || psABNUMBs.Length == 0) sql = sql + "AND AHAANB=? ";
                         if (psABNUMBs.Length > 0) sql = sql + "AND AHABNB=? ";
                         cmd.CommandText = sql;
                         cmd.Parameters.Clear();
                         cmd.Parameters.AddWithValue("@AHADNB", ADnumb);
-                        cmd.Parameters.AddWithValue("@AHAANB", psAANUMBs);
+                        if (psAANUMBs.Length > 0 || psABNUMBs.Length == 0) cmd.Parameters.AddWithValue("@AHAANB", psAANUMBs);
                         if (psABNUMBs.Length > 0) cmd.Parameters.AddWithValue("@AHABNB", psABNUMBs);
                         dr = cmd.ExecuteReader();
                         exist = dr.Read();
