@@ -135,7 +135,7 @@ namespace VelleRix {
                     //فتح البرنامج
                     EXCEL.Application oApp = new EXCEL.Application();
                     oApp.Visible = true;
-                    EXCEL.Workbook xBook = oApp.Workbooks.Add("workbook");
+                    EXCEL.Workbook xBook = oApp.Workbooks.Add(Type.Missing);
                     EXCEL.Worksheet xSheet = (EXCEL.Worksheet)xBook.Sheets["sheet1"];
                     // Right to left puts column 1 on the right, so the labels sit on the right of
                     // the sheet.

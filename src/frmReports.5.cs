@@ -31,7 +31,7 @@ namespace VelleRix
          xl_App.Visible = true;
 
          Excel.Application excel = xl_App;
-         Excel.Workbook workbook = excel.Workbooks.Add("workbook");
+         Excel.Workbook workbook = excel.Workbooks.Add(Type.Missing);
          Excel.Worksheet worksheet = (Excel.Worksheet)workbook.Sheets["sheet1"];
          // Right-to-left so column 1 (names) sits at the right, matching the Arabic labels.
          worksheet.DisplayRightToLeft = true;

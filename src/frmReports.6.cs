@@ -35,7 +35,7 @@ namespace VelleRix
             // window afterwards.
             oXL.Visible = true;
             Microsoft.Office.Interop.Excel.Application oApp = oXL;
-            Microsoft.Office.Interop.Excel.Workbook oWB = oApp.Workbooks.Add("workbook");
+            Microsoft.Office.Interop.Excel.Workbook oWB = oApp.Workbooks.Add(Type.Missing);
             Worksheet oSheet = (Worksheet)oWB.Sheets["sheet1"];
             oSheet.DisplayRightToLeft = true;
 

@@ -23,7 +23,7 @@ namespace VelleRix
             Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
             xlApp.Visible = true;
             {
-                Workbook WB = xlApp.Workbooks.Add("workbook");
+                Workbook WB = xlApp.Workbooks.Add(Type.Missing);
                 Worksheet WS = (Worksheet)WB.Sheets["sheet1"];
                 WS.DisplayRightToLeft = true;
                 WS.PageSetup.Orientation = XlPageOrientation.xlLandscape;

@@ -31,7 +31,7 @@ namespace VelleRix
             Excel.Workbook newWorkbook;
             Excel.Worksheet newWorksheet;
             Excel.Range rng;
-            newWorkbook = excelApp.Workbooks.Add("workbook");
+            newWorkbook = excelApp.Workbooks.Add(Type.Missing);
             newWorksheet = newWorkbook.Sheets["sheet1"] as Excel.Worksheet;
             // Right-to-left puts column 1, the names, on the right edge of the sheet.
             newWorksheet.DisplayRightToLeft = true;
