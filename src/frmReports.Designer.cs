@@ -185,14 +185,14 @@ namespace VelleRix
                     objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlInsideVertical].LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
                     objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlInsideHorizontal].LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
 
-                    int[] AryOut = new int[] { 4, 12 + iMax2, 20 + iMax2 * 2, 28 + iMax2 * 3, 36 + iMax2 * 4 };
+                    int[] AryOut = new int[] { 4, 4 + (iMaxLine + iMax2), 4 + (iMaxLine + iMax2) * 2, 4 + (iMaxLine + iMax2) * 3, 4 + (iMaxLine + iMax2) * 4 };
                     int iOutL = 0;
                     sTMP1 = "";
                     sFriday_Name = cls_Static.StrDecrypt(System.Configuration.ConfigurationManager.ConnectionStrings["sFriday_NAME"].ConnectionString);
 
                     for (j = 0; j < 5; j++)
                     {
-                        objRange = objSheet.get_Range(objSheet.Cells[AryOut[j], 1], objSheet.Cells[AryOut[j] + 7 + iMax2, 1]);
+                        objRange = objSheet.get_Range(objSheet.Cells[AryOut[j], 1], objSheet.Cells[AryOut[j] + iMaxLine - 1 + iMax2, 1]);
                         objRange.MergeCells = true;
                         objRange.Orientation = 90;
 
@@ -364,7 +364,7 @@ namespace VelleRix
 
                         }
 
-                    objRange = objSheet.get_Range(objSheet.Cells[4, 2], objSheet.Cells[AryOut[4] + 7 + iMax2, iADNB]);
+                    objRange = objSheet.get_Range(objSheet.Cells[4, 2], objSheet.Cells[AryOut[4] + iMaxLine - 1 + iMax2, iADNB]);
                     objRange.HorizontalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
                     objRange.VerticalAlignment = Microsoft.Office.Interop.Excel.XlHAlign.xlHAlignCenter;
                     objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlEdgeLeft].LineStyle = Microsoft.Office.Interop.Excel.XlLineStyle.xlContinuous;
@@ -385,7 +385,7 @@ namespace VelleRix
                         {
                         objRange = objSheet.get_Range(objSheet.Cells[AryOut[j], 1], objSheet.Cells[AryOut[j], iADNB]);
                         objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlEdgeTop].Weight = Microsoft.Office.Interop.Excel.XlBorderWeight.xlThick;
-                        objRange = objSheet.get_Range(objSheet.Cells[AryOut[j] + 7, 1], objSheet.Cells[AryOut[j] + 7 + iMax2, iADNB]);
+                        objRange = objSheet.get_Range(objSheet.Cells[AryOut[j] + iMaxLine - 1, 1], objSheet.Cells[AryOut[j] + iMaxLine - 1 + iMax2, iADNB]);
                         objRange.Borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlEdgeBottom].Weight = Microsoft.Office.Interop.Excel.XlBorderWeight.xlThick;
 
                         }
