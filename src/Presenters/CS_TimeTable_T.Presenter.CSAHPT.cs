@@ -18,7 +18,7 @@ namespace VelleRix.Presenters
             // OleDb binds "?" markers by position, so the parameters must be added in the order
             // AHELAN, AHAANB, AHABNB.
             string strSQL = "SELECT COUNT(AHADNB) FROM CSAHPT WHERE AHELAN=? AND AHAANB=? AND AHABNB=?";
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             // A null argument is sent as an empty string, so it matches empty columns but never
             // NULL ones.
@@ -57,7 +57,7 @@ namespace VelleRix.Presenters
                    strSQL+=" FROM (CSAHPT LEFT JOIN CSADPT ON CSAHPT.AHADNB=CSADPT.ADNUMB) LEFT JOIN CSAEPT ON CSAHPT.AHAENB=CSAEPT.AENUMB";
                    strSQL+=" WHERE AHELAN=? AND AHAANB IN (" + sInParams(pmdbComd, psAANUMBs) + ") ORDER BY AHAENB,ADNAME,ADFATH,ADLAST";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             using (OleDbDataAdapter odbDA = new OleDbDataAdapter(pmdbComd))
             {

@@ -18,7 +18,7 @@ namespace VelleRix.Presenters
             string strSQL = "SELECT ANDAYB,ANHOUR,COUNT(ANXSBB) AS F02";
                    strSQL+=" FROM CSANPT WHERE ANXSBB<>'' AND ANADNB IN (SELECT AHADNB FROM CSAHPT WHERE AHELAN=? AND AHAANB=? AND AHABNB=?) GROUP BY ANDAYB,ANHOUR";
            
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             pmdbComd.Parameters.AddWithValue("?", psELAN ?? "");
             pmdbComd.Parameters.AddWithValue("?", psAANUMB ?? "");
@@ -51,7 +51,7 @@ namespace VelleRix.Presenters
                    strSQL+=" AND  ANADNB IN (SELECT AHADNB FROM CSAHPT WHERE AHAANB=? AND AHABNB=?)";
                    strSQL+=" ORDER BY ADNAME,ADFATH,ADLAST";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             pmdbComd.Parameters.AddWithValue("?", psAANUMB ?? "");
             pmdbComd.Parameters.AddWithValue("?", psABNUMB ?? "");
@@ -76,7 +76,7 @@ namespace VelleRix.Presenters
         {
             string strSQL = "SELECT ANADNB,ANDAYB,ANHOUR,ANXSBB FROM CSANPT ORDER BY ANDAYB,ANHOUR,ANADNB";
             
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             using (OleDbDataAdapter odbDA = new OleDbDataAdapter(pmdbComd))
             {

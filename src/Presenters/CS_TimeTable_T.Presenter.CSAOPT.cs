@@ -23,7 +23,7 @@ namespace VelleRix.Presenters
                    // CSADPT or CSACPT.
                    strSQL+=" FROM ((CSAOPT LEFT JOIN CSAAPT ON CSAOPT.AOELAN=CSAAPT.AAELAN AND CSAOPT.AOAANB=CSAAPT.AANUMB) LEFT JOIN CSADPT ON CSAOPT.AOADNB=CSADPT.ADNUMB) LEFT JOIN CSACPT ON CSAOPT.AOELAN=CSACPT.ACELAN AND CSAOPT.AOABNB=CSACPT.ACABNB AND CSAOPT.AOAANB=CSACPT.ACAANB ORDER BY AODAYB,AOHOUR,AOADNB";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             using (OleDbDataAdapter odbDA = new OleDbDataAdapter(pmdbComd))
             {
@@ -43,7 +43,7 @@ namespace VelleRix.Presenters
             // With LEFT JOINs, rows that lack a CSAEPT or CSADPT match are still counted.
             string strSQL = "SELECT COUNT(AOADNB) FROM (CSAOPT LEFT JOIN CSAEPT ON CSAOPT.AOAENB=CSAEPT.AENUMB) LEFT JOIN CSADPT ON CSAOPT.AOADNB=CSADPT.ADNUMB WHERE AOELAN=? ";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             pmdbComd.Parameters.AddWithValue("?", psELAN ?? "");
 

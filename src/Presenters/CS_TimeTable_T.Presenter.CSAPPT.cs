@@ -14,7 +14,7 @@ namespace VelleRix.Presenters
             // positive APMMNU come back.
             string strSQL = "SELECT APHBNU,APMMNU FROM CSAPPT WHERE APTYPE='B' AND VAL(APMMNU)>0 ORDER BY APHBNU";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             using (OleDbDataAdapter odbDA = new OleDbDataAdapter(pmdbComd))
             {
@@ -36,7 +36,7 @@ namespace VelleRix.Presenters
         {
             string strSQL = "SELECT APNUMB,APTYPE,APHBNU,APSTIM,APMMNU FROM CSAPPT ORDER BY APNUMB";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             using (OleDbDataAdapter odbDA = new OleDbDataAdapter(pmdbComd))
             {
@@ -56,7 +56,7 @@ namespace VelleRix.Presenters
             // COUNT(APTYPE) skips rows where APTYPE is NULL.
             string strSQL = "SELECT COUNT(APTYPE) FROM CSAPPT ";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             object f001 = cls_Static.IntValue(pmdbComd.ExecuteScalar().ToString());
 

@@ -21,7 +21,7 @@ namespace VelleRix.Presenters
             // The aliases F00 to F03 fix the column order of the returned table.
             string strSQL = "SELECT TRIM(BBUSER) AS F00," + F_bBBMI + " AS F01," + F_bBBAC + " AS F02,BBNUMB AS F03 FROM CSBBPT ORDER BY BBUSER";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
 
             using (OleDbDataAdapter odbDA = new OleDbDataAdapter(pmdbComd))
             {
@@ -44,7 +44,7 @@ namespace VelleRix.Presenters
         {
             string strSQL = "SELECT BBUSER,BBPASW,BBADMI,BBNACT FROM CSBBPT WHERE BBNUMB=?";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             pmdbComd.Parameters.AddWithValue("?", psBBNUMB ?? "");
 
@@ -74,7 +74,7 @@ namespace VelleRix.Presenters
         {
             string strSQL = "SELECT BBUSER FROM CSBBPT WHERE BBUSER=?";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             pmdbComd.Parameters.AddWithValue("?", psBBUSER ?? "");
 
@@ -96,7 +96,7 @@ namespace VelleRix.Presenters
         {
             string strSQL = "SELECT BBUSER FROM CSBBPT WHERE BBNUMB<>? AND BBUSER=?";
 
-            pmdbComd.CommandText = strSQL.ToString();
+            pmdbComd.CommandText = strSQL;
             pmdbComd.Parameters.Clear();
             pmdbComd.Parameters.AddWithValue("?", psBBNUMB ?? "");
             pmdbComd.Parameters.AddWithValue("?", psBBUSER ?? "");
