@@ -150,8 +150,8 @@ namespace VelleRix
                 {
                     if (sFields.Length == 0)
                     {
-                        // Every column is created as text, whatever
-                        // its original type. This is why the rows are copied as trimmed strings.
+                        // Every column is created as text, whatever its original type. This is
+                        // why the rows are copied as trimmed strings.
                         sFields = myField["ColumnName"].ToString() + " " + ColumnType(myField);
                         sFields1 = myField["ColumnName"].ToString();
                     }
