@@ -149,13 +149,12 @@ namespace VelleRix
             object o = sqlCom.ExecuteScalar();
             if (o == null || o == DBNull.Value)
             {
+                // SCOPE_IDENTITY returns the identity inserted in the same batch, so the query
+                // goes with the INSERT. It is a numeric type, so CONVERT to int is what lets the
+                // (int) cast succeed.
                 sSQL = "INSERT INTO TTB_CSBAPT (BAISNB,BAYEAR,BAYEA1,BAYEA2,BADONE) " +
-                        "VALUES(" + iSN.ToString() + ",'','" + psABYEA1.Replace("'", "''") + "','" + psABYEA2.Replace("'", "''") + "','" + psABDONE.Replace("'", "''") + "')";
-                sqlCom.CommandText = sSQL;
-                sqlCom.ExecuteNonQuery();
-                // SCOPE_IDENTITY returns the identity just inserted on this connection and scope.
-                // It is a numeric type, so CONVERT to int is what lets the (int) cast succeed.
-                sSQL = "select CONVERT(int,SCOPE_IDENTITY()) from TTB_CSBAPT";
+                        "VALUES(" + iSN.ToString() + ",'','" + psABYEA1.Replace("'", "''") + "','" + psABYEA2.Replace("'", "''") + "','" + psABDONE.Replace("'", "''") + "');" +
+                        "select CONVERT(int,SCOPE_IDENTITY()) from TTB_CSBAPT";
                 sqlCom.CommandText = sSQL;
                 o = sqlCom.ExecuteScalar();
                 iBAIDBB00 = (int)o;
