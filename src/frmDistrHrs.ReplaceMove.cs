@@ -278,7 +278,7 @@ namespace VelleRix
                     if (cAA_ABNUMB00.CGet_Hour(ii, iii).StrAENUMB.Length != 0) continue;
                     if (!BDH_Xs_None(ii, 6, ii, iii)) continue;
                     if (!BConditions_Pass(ii, 6, ii, iii)) continue;
-                    if (cAA_ABNUMB00.CGet_Hour(piDay, 5).StrAENUMB.Length == 0) continue;
+                    if (cAA_ABNUMB00.CGet_Hour(piDay, 6).StrAENUMB.Length == 0) continue;
                     if (!BDH_Xs_None(piDay, 6, ii, 6)) continue;
                     if (!BConditions_Pass(piDay, 6, ii, 6)) continue;
 
