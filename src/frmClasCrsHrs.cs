@@ -13,10 +13,10 @@ namespace VelleRix
     public partial class frmClasCrsHrs : Form
     {
         /// <summary>
-        /// Static, so the value is shared by every open instance of this form. It is null until a
-        /// class button raises CheckedChanged.
+        /// The class of this form's selection. It is null until a class button raises
+        /// CheckedChanged.
         /// </summary>
-        static private string sAANUMB00;
+        private string sAANUMB00;
 
         /// <summary>
         /// While true, the class and stream handlers skip loading data; Load sets it so the buttons
