@@ -967,6 +967,7 @@ namespace VelleRix
             for ( int ij = 0; ij < sCls00.GetLength ( 0 ); ij++ ) {
                 //......................
                 iLast00 = 0;
+                iR03 = 0;
                 iR00 += 1;
                 // The sheets the new workbook already has are reused in order. A sheet is added
                 // after the last one only when the workbook has fewer sheets than the loop needs.
@@ -1459,7 +1460,7 @@ namespace VelleRix
                 else if ( ij == 3 ) sValue = "الخميس";
                 else if ( ij == 4 ) sValue = sDayN00;
                 h00.sDay = sValue;
-                iCNT01 += 1;
+                iCNT01 = ij + 1;
                 pbarX1.Text = sValue;
                 pbarX1.Value = 100 * iCNT01 / 5;
                 Application.DoEvents ();
@@ -2552,7 +2553,7 @@ namespace VelleRix
             cmd0.Parameters.AddWithValue ( "@ELAN", psELAN );
             int iCNT01;
             try {
-                // The CSAOPT count also scales the CSASPT pass below.
+                // The CSAOPT count scales the CSAOPT pass below.
                 iCNT01 = cls_Static.IntValue ( cmd0.ExecuteScalar ().ToString () );
             }
             catch {
@@ -2734,7 +2735,7 @@ namespace VelleRix
             {
                 iR03 += 1;
                 pbarX1.Text = DTSS.Rows[ipR]["F00"].ToString().Trim();
-                if (iCNT01 != 0) pbarX1.Value = 100 * iR03 / iCNT01;
+                pbarX1.Value = 100 * iR03 / DTSS.Rows.Count;
                 Application.DoEvents();
 
                 //............
