@@ -190,6 +190,42 @@ namespace VelleRix.Tests
         }
 
         [Fact]
+        public void Go_frees_the_7th_period_by_moving_its_lesson_to_another_days_7th_whose_lesson_moves_within_its_day()
+        {
+            // Grade 03 A: Art (Karim) is on Monday's 7th period and Science (Nada) on Tuesday's,
+            // Monday's 6th is empty. Rita's Music can only go on Monday's 7th, Karim can only teach
+            // on the two 7th periods and Nada only on Tuesday.
+            string[] teachers = { "Rita:5", "Karim:4", "Nada:3" };
+            for (int i = 0; i < 3; i++)
+            {
+                string[] t = teachers[i].Split(':');
+                TestDb.Sql("INSERT INTO CSADPT (ADNUMB,ADNAME,ADFATH,ADLAST,ADSHRT,ADAENB,ADNACT,ADPHON) VALUES (?,?,'','','','','','')", No(i + 1), t[0]);
+                TestDb.Sql("INSERT INTO CSAEPT (AENUMB,AENAME,AESHRT,AEPRIO) VALUES (?,?,?,?)", No(int.Parse(t[1])), "S" + t[1], "S" + t[1], t[1].PadLeft(3, '0'));
+                TestDb.Sql("INSERT INTO CSAHPT (AHELAN,AHADNB,AHAANB,AHABNB,AHAENB,AHHRSB) VALUES ('F',?,'03','00',?,'1')", No(i + 1), No(int.Parse(t[1])));
+            }
+            TestDb.Sql("INSERT INTO CSACPT (ACELAN,ACAANB,ACABNB,ACABNM,ACNOAB,ACCNAM) VALUES ('F','03','00','','','')");
+            foreach (string p in new[] { "06:2:4", "16:3:3" })
+                TestDb.Sql("INSERT INTO CSAOPT (AOELAN,AOAANB,AOABNB,AODAYB,AOHOUR,AOADNB,AOAENB,AOLOCK) VALUES ('F','03','00',?,?,?,?,'')",
+                    p.Substring(0, 1), p.Substring(1, 1), No(int.Parse(p.Substring(3, 1))), No(int.Parse(p.Substring(5, 1))));
+            for (int d = 0; d < 5; d++)
+                for (int h = 0; h < 8; h++)
+                {
+                    if (d * 10 + h != 6) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(1), d.ToString(), h.ToString());
+                    if (h != 6 || d > 1) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(2), d.ToString(), h.ToString());
+                    if (d != 1) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(3), d.ToString(), h.ToString());
+                }
+
+            Form f = Ui.OpenFromMenu("mnuDistrHrs", "frmDistrHrs");
+            Ui.Find<RadioButton>(f, "rdClas_03").Checked = true;
+            Ui.Click(f, "butGo00");
+            Assert.Equal(new[] { "1/1", "1/1", "1/1" }, Hours(f));
+            Ui.Answer(() => Ui.Click(f, "butSave"));
+            List<string[]> rows = Saved();
+            Assert.Equal(new[] { "06" + No(5), "16" + No(4) }, rows.Where(r => r[6] != No(3)).Select(r => r[3] + r[4] + r[6]).OrderBy(s => s).ToArray());
+            Assert.Equal("1", rows.Single(r => r[6] == No(3))[3]);
+        }
+
+        [Fact]
         public void Print_opens_the_report_window_with_the_saved_timetable_of_each_class_of_the_stream()
         {
             SchoolData();
