@@ -210,7 +210,7 @@ namespace VelleRix.Tests
             for (int d = 0; d < 5; d++)
                 for (int h = 0; h < 8; h++)
                 {
-                    if (d * 10 + h != 6) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(1), d.ToString(), h.ToString());
+                    if (d != 0 || h != 6) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(1), d.ToString(), h.ToString());
                     if (h != 6 || d > 1) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(2), d.ToString(), h.ToString());
                     if (d != 1) TestDb.Sql("INSERT INTO CSANPT (ANADNB,ANDAYB,ANHOUR,ANXSBB) VALUES (?,?,?,'X')", No(3), d.ToString(), h.ToString());
                 }
